@@ -1,0 +1,43 @@
+using System;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+
+namespace LORVETRO
+{
+    /// <summary>
+    /// Base of every page of the application; gives the page its session.
+    /// </summary>
+    public class BasePage : Page, IRequiresSessionState
+    {
+        /// <summary>
+        /// Image and script folders, as seen from the pages
+        /// </summary>
+        public static string IMAGESFolder = "../Images/";
+        public static string JSFolder = "../Scripts/";
+
+        /// <summary>
+        /// Tabs of a tabbed page
+        /// </summary>
+        public enum Menu
+        {
+            BASIC_INFORMATION = 0,
+            PERSONAL_DETAILS = 1,
+            BANK_DETAILS = 2,
+            PRODUCT_DETAILS = 3
+        }
+
+        public void ShowCustomizedErrorMessage(string strErrorMessage, Page page, Type type)
+        {
+            ScriptManager.RegisterClientScriptBlock(page, type, "Error", "showCustomizedModalPopup('NetNet', '" + HttpUtility.JavaScriptStringEncode(strErrorMessage) + "', window, false)", true);
+        }
+    }
+
+    /// <summary>
+    /// Base of every user control of the application.
+    /// </summary>
+    public class BaseUC : UserControl
+    {
+        public static string AJAXFolder = "../Scripts/";
+    }
+}
