@@ -4,7 +4,7 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using FT;
+    using LORVETRO;
     using FTWebControl;
     
     
@@ -240,77 +240,77 @@ namespace ASP {
             __w.Write("\r\n\r\n    <script language=\"javascript\" type=\"text/javascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 866, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 879, 90, true });
             __w.Write("jquery-1.5.1.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javas" +
                     "cript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 969, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 982, 100, true });
             __w.Write("jquery.simplemodal-1.4.js\"></script>\r\n    <script language=\"javascript\" t" +
                     "ype=\"text/javascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1082, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1095, 84, true });
             __w.Write("Global.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javascript" +
                     "\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1179, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1192, 82, true });
             __w.Write("Date.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javascript\"" +
                     " src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1274, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1287, 88, true });
             __w.Write("DatePicker.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javasc" +
                     "ript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1375, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1388, 87, true });
             __w.Write("Constants.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javas" +
                     "cript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1475, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1488, 86, true });
             __w.Write("Function.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javasc" +
                     "ript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1574, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1587, 82, true });
             __w.Write("User.js\"></script>\r\n    <script language=\"javascript\" type=\"text/javascript" +
                     "\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1669, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1682, 91, true });
             __w.Write("DPAutoSuggest.js\"></script>\r\n    <script language=\"javascript\" type=\"text/j" +
                     "avascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1773, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1786, 89, true });
             __w.Write("Common.js\"></script>\r\n\r\n    \r\n\t<script language=\"javascript\" type=\"text/" +
                     "javascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1875, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1888, 89, true });
             // The jQuery UI files follow the order core, widget, mouse, draggable, dialog,
@@ -320,35 +320,35 @@ namespace ASP {
                     "ascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1977, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 1990, 91, true });
             __w.Write("jquery.ui.widget.js\"></script>\r\n\t<script language=\"javascript\" type=\"text/j" +
                     "avascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2081, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2094, 90, true });
             __w.Write("jquery.ui.mouse.js\"></script>\r\n\t<script language=\"javascript\" type=\"text/jav" +
                     "ascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2184, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2197, 95, true });
             __w.Write("jquery.ui.draggable.js\"></script>\t\r\n\t<script language=\"javascript\" typ" +
                     "e=\"text/javascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2292, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2305, 91, true });
             __w.Write("jquery.ui.dialog.js\"></script>\r\n\t<script language=\"javascript\" type=\"text/" +
                     "javascript\" src=\"");
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2396, 13, false });
-            __w.Write(FT.BasePage.JSFolder);
+            __w.Write(LORVETRO.BasePage.JSFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2409, 111, true });
             __w.Write("jquery.ui.position.js\"></script>\r\n</head>\r\n\r\n<body class=\"center pR05 pL" +
@@ -358,7 +358,7 @@ namespace ASP {
             // The onload handler receives the culture-specific form of strPageTitle. The ready
             // handler further down receives strPageTitle as it stands. Both values sit inside
             // single-quoted script strings.
-            __w.Write(FT.GenericBL.ResourceManager.GetCultureSpecificNames(strPageTitle));
+            __w.Write(LORVETRO.GenericBL.ResourceManager.GetCultureSpecificNames(strPageTitle));
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 2591, 11, true });
             __w.Write("\');\">\r\n    ");
@@ -374,7 +374,7 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 46871, 875, true);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 189178, 25, false });
-            __w.Write(FT.BaseUC.AJAXFolder);
+            __w.Write(LORVETRO.BaseUC.AJAXFolder);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 189203, 110, true });
             __w.Write("\';  \r\n            }      \r\n        }\r\n\r\n        $(document).ready(function " +
@@ -397,7 +397,7 @@ namespace ASP {
             this.WriteUTF8ResourceString(__w, 48082, 883, true);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 190571, 41, false });
-            __w.Write(FT.GenericBL.ConfigManager.MENU_TYPE);
+            __w.Write(LORVETRO.GenericBL.ConfigManager.MENU_TYPE);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 190612, 1261, true });
             this.WriteUTF8ResourceString(__w, 48965, 1261, true);

@@ -22,11 +22,8 @@ namespace ASP {
         
         private static object __fileDependencies;
 
-        private static System.Reflection.MethodInfo __PageInspector_SetTraceDataMethod;
 
-        private static System.Reflection.MethodInfo __PageInspector_BeginRenderTracingMethod;
 
-        private static System.Reflection.MethodInfo __PageInspector_EndRenderTracingMethod;
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public tablet_myinfotablet_aspx() {

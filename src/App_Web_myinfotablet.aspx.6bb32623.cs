@@ -2,7 +2,6 @@ namespace ASP {
     using FTWebControl;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -16,7 +15,6 @@ namespace ASP {
     using System.Web.UI.WebControls.Expressions;
     using System.Data.SqlClient;
 
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class tablet_myinfotablet_aspx : global::Admin_frmCreateUser, System.Web.IHttpHandler {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1187,7 +1187,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
     {
         try
         {
-            GenericResponse objResp = User.AcceptRejectNewUserRegistration(txtClientId.Text.ToUpper(), 6 /* 6 for Reject */, txtRejectionReason.Text, SessionManager.GetLoggedinUser.UserId);
+            GenericResponse objResp = LORVETRO.UserBL.User.AcceptRejectNewUserRegistration(txtClientId.Text.ToUpper(), 6 /* 6 for Reject */, txtRejectionReason.Text, SessionManager.GetLoggedinUser.UserId);
             ShowCustomizedErrorMessage(objResp.Messages[0].ToString(), objResp.ResponseStatus, GetRedirectionUrl());
         }
         catch (Exception ex)
@@ -1225,7 +1225,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
         try
         {
             GenericResponse objResponse = new GenericResponse();
-            objResponse = User.CheckNewUserRegsIdAvailability(txtClientId.Text.ToUpper().Trim());
+            objResponse = LORVETRO.UserBL.User.CheckNewUserRegsIdAvailability(txtClientId.Text.ToUpper().Trim());
             ShowCustomizedErrorMessage(Convert.ToString(objResponse.Messages[0]));
         }
         catch (Exception ex)
@@ -2169,7 +2169,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
                     AddPendingUserStatus();
 
-                    objUser = new User(User.GetNewUserRegsLoginUserId(_strClientId), string.Empty);
+                    objUser = new User(LORVETRO.UserBL.User.GetNewUserRegsLoginUserId(_strClientId), string.Empty);
 
                     txtClientId.Text = objUser.NewUserRegistrationId;
                     spnRegsClientId.Visible = true;
@@ -2694,7 +2694,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             if (drcoll[0]["sAddModify"].ToString() == "M")
             {
                 SetClientAndGroupId();
-                User.DeleteIPODPDetails(_strClientId, _strGroupId, drcoll[0]["sClientBeneficiaryId"].ToString(), drcoll[0]["sDPId"].ToString(), 0);                    
+                LORVETRO.UserBL.User.DeleteIPODPDetails(_strClientId, _strGroupId, drcoll[0]["sClientBeneficiaryId"].ToString(), drcoll[0]["sDPId"].ToString(), 0);                    
             }
 
             drcoll[0].Delete();
@@ -2718,7 +2718,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
         {
             if (hidAccessType.Value == "N")
             {
-                _strClientId = User.GetNewUserRegsLoginUserId(lblRegsClientId.Text);
+                _strClientId = LORVETRO.UserBL.User.GetNewUserRegsLoginUserId(lblRegsClientId.Text);
                 _strGroupId = string.Empty;
             }
             else
@@ -2797,7 +2797,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                         //if not just directly delete without any check
                         if (GenericConfigManager.MF_ACTIVE_STATUS)
                         {
-                            GenericResponse objResp = User.CheckAndDeleteBankDetails(
+                            GenericResponse objResp = LORVETRO.UserBL.User.CheckAndDeleteBankDetails(
                                 _strClientId, _strGroupId,
                                 _ddlBankName.SelectedValue, _ddlProductType.SelectedValue, _txtAcctNo.Text.Trim());
 
@@ -2829,7 +2829,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                         }
                         else
                         {
-                            User.DeleteBankDetails(
+                            LORVETRO.UserBL.User.DeleteBankDetails(
                                    _strClientId, _strGroupId,
                                    _ddlBankName.SelectedValue, _txtAcctNo.Text.Trim());
                         }

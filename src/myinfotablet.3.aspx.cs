@@ -10,12 +10,7 @@ using System.Security.AccessControl;
 using System.Security.Principal;
 using DataAccessLayer;
 using System.Data.SqlClient;
-using VBOExchange;
-using VBOCommonLibrary;
-using UserBL;
 
-using TradingBL;
-using SettingsBL;
 using FTWebControl;
 
 namespace ASP

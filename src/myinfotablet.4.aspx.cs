@@ -1,6 +1,4 @@
 using FTWebControl;
-using IPOClientForm;
-using OBClientForm.UserBL;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;

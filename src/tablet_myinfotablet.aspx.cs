@@ -4,7 +4,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using FTWebCommon;
 using FTWebControl;
 using System.Data.SqlClient;
 

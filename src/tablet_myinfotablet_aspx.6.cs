@@ -304,7 +304,7 @@ __ctrl1 = this.__BuildControl__control276();
 #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-            VelroRia.FTWebLiteral __ctrl2;
+            FTWebControl.FTWebLiteral __ctrl2;
 #line 245 "Admin/tablet/myinfotablet.aspx"
 __ctrl2 = this.__BuildControlbnkDetails();
 
@@ -318,7 +318,7 @@ __ctrl3 = this.__BuildControl__control277();
 #line default
 #line hidden
             __parser.AddParsedSubObject(__ctrl3);
-            VelroRia.FTWebButton __ctrl4;
+            FTWebControl.FTWebButton __ctrl4;
 #line 245 "Admin/tablet/myinfotablet.aspx"
 __ctrl4 = this.__BuildControlbtnAddNewBank();
 
@@ -465,15 +465,15 @@ __PageInspector_SetTraceData(new object[] {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private VelroRia.FTWebLiteral __BuildControldpDetails() {
-            VelroRia.FTWebLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral __BuildControldpDetails() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider __serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
-            VelroRia.FTWebLiteral __stronglyTypedServiceInstance;
+            FTWebControl.FTWebLiteral __stronglyTypedServiceInstance;
             if ((__serviceProvider != null)) {
-                __stronglyTypedServiceInstance = ((VelroRia.FTWebLiteral)(__serviceProvider.GetService(typeof(VelroRia.FTWebLiteral))));
+                __stronglyTypedServiceInstance = ((FTWebControl.FTWebLiteral)(__serviceProvider.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                __stronglyTypedServiceInstance = new VelroRia.FTWebLiteral();
+                __stronglyTypedServiceInstance = new FTWebControl.FTWebLiteral();
             }
             @__ctrl = __stronglyTypedServiceInstance;
             this.dpDetails = __stronglyTypedServiceInstance;
@@ -569,7 +569,7 @@ __ctrl1 = this.__BuildControl__control342();
 #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-            VelroRia.FTWebLiteral __ctrl2;
+            FTWebControl.FTWebLiteral __ctrl2;
 #line 530 "Admin/tablet/myinfotablet.aspx"
 __ctrl2 = this.__BuildControldpDetails();
 
@@ -653,15 +653,15 @@ __PageInspector_SetTraceData(new object[] {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private VelroRia.FTWebLiteral __BuildControlmfDetails() {
-            VelroRia.FTWebLiteral @__ctrl;
+        private FTWebControl.FTWebLiteral __BuildControlmfDetails() {
+            FTWebControl.FTWebLiteral @__ctrl;
             System.IServiceProvider __serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
-            VelroRia.FTWebLiteral __stronglyTypedServiceInstance;
+            FTWebControl.FTWebLiteral __stronglyTypedServiceInstance;
             if ((__serviceProvider != null)) {
-                __stronglyTypedServiceInstance = ((VelroRia.FTWebLiteral)(__serviceProvider.GetService(typeof(VelroRia.FTWebLiteral))));
+                __stronglyTypedServiceInstance = ((FTWebControl.FTWebLiteral)(__serviceProvider.GetService(typeof(FTWebControl.FTWebLiteral))));
             }
             else {
-                __stronglyTypedServiceInstance = new VelroRia.FTWebLiteral();
+                __stronglyTypedServiceInstance = new FTWebControl.FTWebLiteral();
             }
             @__ctrl = __stronglyTypedServiceInstance;
             this.mfDetails = __stronglyTypedServiceInstance;
@@ -756,7 +756,7 @@ __ctrl1 = this.__BuildControl__control345();
 #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-            VelroRia.FTWebLiteral __ctrl2;
+            FTWebControl.FTWebLiteral __ctrl2;
 #line 537 "Admin/tablet/myinfotablet.aspx"
 __ctrl2 = this.__BuildControlmfDetails();
 
@@ -876,15 +876,15 @@ __PageInspector_SetTraceData(new object[] {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private VelroRia.FTWebButton __BuildControlbtnAddNewDP() {
-            VelroRia.FTWebButton @__ctrl;
+        private FTWebControl.FTWebButton __BuildControlbtnAddNewDP() {
+            FTWebControl.FTWebButton @__ctrl;
             System.IServiceProvider __serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
-            VelroRia.FTWebButton __stronglyTypedServiceInstance;
+            FTWebControl.FTWebButton __stronglyTypedServiceInstance;
             if ((__serviceProvider != null)) {
-                __stronglyTypedServiceInstance = ((VelroRia.FTWebButton)(__serviceProvider.GetService(typeof(VelroRia.FTWebButton))));
+                __stronglyTypedServiceInstance = ((FTWebControl.FTWebButton)(__serviceProvider.GetService(typeof(FTWebControl.FTWebButton))));
             }
             else {
-                __stronglyTypedServiceInstance = new VelroRia.FTWebButton();
+                __stronglyTypedServiceInstance = new FTWebControl.FTWebButton();
             }
             @__ctrl = __stronglyTypedServiceInstance;
             this.btnAddNewDP = __stronglyTypedServiceInstance;
@@ -1532,15 +1532,15 @@ __PageInspector_SetTraceData(new object[] {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::VelroRia.FTWebLabel __BuildControl__control370() {
-            VelroRia.FTWebLabel @__ctrl;
+        private global::FTWebControl.FTWebLabel __BuildControl__control370() {
+            FTWebControl.FTWebLabel @__ctrl;
             System.IServiceProvider __serviceProvider = ((System.IServiceProvider)(System.Web.HttpRuntime.WebObjectActivator));
-            VelroRia.FTWebLabel __stronglyTypedServiceInstance;
+            FTWebControl.FTWebLabel __stronglyTypedServiceInstance;
             if ((__serviceProvider != null)) {
-                __stronglyTypedServiceInstance = ((VelroRia.FTWebLabel)(__serviceProvider.GetService(typeof(VelroRia.FTWebLabel))));
+                __stronglyTypedServiceInstance = ((FTWebControl.FTWebLabel)(__serviceProvider.GetService(typeof(FTWebControl.FTWebLabel))));
             }
             else {
-                __stronglyTypedServiceInstance = new VelroRia.FTWebLabel();
+                __stronglyTypedServiceInstance = new FTWebControl.FTWebLabel();
             }
             @__ctrl = __stronglyTypedServiceInstance;
 #line 678 "Admin/tablet/myinfotablet.aspx"
@@ -1590,7 +1590,7 @@ __PageInspector_SetTraceData(new object[] {
         /// label.
         /// </summary>
         public void __DataBinding__control370(object sender, System.EventArgs e) {
-            VelroRia.FTWebLabel @__ctrl = ((VelroRia.FTWebLabel)(sender));
+            FTWebControl.FTWebLabel @__ctrl = ((FTWebControl.FTWebLabel)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
 #line 678 "Admin/tablet/myinfotablet.aspx"
 @__ctrl.Text = System.Convert.ToString(System.Web.UI.DataBinder.Eval(Container.DataItem, "sDPId"), System.Globalization.CultureInfo.CurrentCulture);

@@ -226,7 +226,7 @@ namespace ASP {
             // BasePage.IMAGESFolder holds goes straight into the attribute, so it must not contain
             // a double quote. An empty value leaves a src made only of the text that follows in
             // the next slice.
-            __w.Write(global::FT.BasePage.IMAGESFolder);
+            __w.Write(global::LORVETRO.BasePage.IMAGESFolder);
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             __PageInspector_BeginRenderTracing(new object[] {
@@ -344,7 +344,7 @@ namespace ASP {
                     18,
                     false});
             // Unencoded image folder again, under the same rule as for the first holder.
-            __w.Write(global::FT.BasePage.IMAGESFolder);
+            __w.Write(global::LORVETRO.BasePage.IMAGESFolder);
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             __PageInspector_BeginRenderTracing(new object[] {
@@ -459,7 +459,7 @@ namespace ASP {
                     18,
                     false});
             // Unencoded image folder again.
-            __w.Write(global::FT.BasePage.IMAGESFolder);
+            __w.Write(global::LORVETRO.BasePage.IMAGESFolder);
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             __PageInspector_BeginRenderTracing(new object[] {
@@ -571,7 +571,7 @@ namespace ASP {
                     18,
                     false});
             // Unencoded image folder again.
-            __w.Write(global::FT.BasePage.IMAGESFolder);
+            __w.Write(global::LORVETRO.BasePage.IMAGESFolder);
             __PageInspector_EndRenderTracing(new object[] {
                     __w});
             __PageInspector_BeginRenderTracing(new object[] {

@@ -726,7 +726,7 @@ this.txtDOB = @__ctrl;
 #line 368 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
             // The image path is the IMAGESFolder prefix written straight before "calendar.gif", so
             // the prefix must end with a path separator or the src becomes a broken name.
-            @__w.Write(FT.BasePage.IMAGESFolder);
+            @__w.Write(LORVETRO.BasePage.IMAGESFolder);
             
 #line default
 #line hidden
