@@ -27,6 +27,8 @@ namespace LORVETRO.UserBL
             "PwdSendMode", "AuthStatus", "VendorId", "LoginAttempts", "TokenState", "LoginThroughOdin", "OdinUser", "IsKYCCompleted",
             "IsForm60Submitted", "LoginLevelStatus", "TransLevelStatus" };
 
+        private static readonly PropertyInfo[] arrProperties = arrColumns.Select(c => typeof(User).GetProperty(c)).ToArray();
+
         /// <summary>
         /// Applicant codes of the mutual fund applicants (stored with an empty DP id)
         /// </summary>
@@ -105,11 +107,8 @@ namespace LORVETRO.UserBL
                 if (dtUser.Rows.Count == 0)
                     return;
 
-                foreach (string strColumn in arrColumns)
-                {
-                    PropertyInfo objProperty = typeof(User).GetProperty(strColumn);
+                foreach (PropertyInfo objProperty in arrProperties)
                     objProperty.SetValue(this, Convert.ChangeType(dtUser.Rows[0][ColumnName(objProperty)], objProperty.PropertyType));
-                }
                 object objUserKey = dtUser.Rows[0]["nUserKey"];
 
                 foreach (DataRow dr in SqliteHelper.GetDataTable("SELECT * FROM UserBanks WHERE nUserKey=@Key ORDER BY rowid", "@Key", objUserKey).Rows)
@@ -163,18 +162,13 @@ namespace LORVETRO.UserBL
                 SqliteHelper.ExecuteTransaction(objTran =>
                 {
                     object objUserKey = null;
-                    string strId = UserId;
-                    if (Mode == "A" && UserId.Length == 0)
+                    string strId = UserId, strLoginUserId = null;
+                    bool bRegistration = Mode == "A" && UserId.Length == 0;
+                    if (bRegistration)
                     {
-                        #region New user registration
-                        long iNextKey = Convert.ToInt64(SqliteHelper.ExecuteScalar(objTran, "SELECT IFNULL(MAX(nUserKey), 0) + 1 FROM Users"));
-                        UserId = "NUR" + iNextKey.ToString("D5");
-                        if (NewUserRegistrationId == "NUR")
-                            NewUserRegistrationId = UserId;
-                        strId = NewUserRegistrationId;
-                        GroupId = string.Empty;
-                        Status = (int)STATUS.PENDING;
-                        #endregion
+                        //A registration is stored under a login user id of its own
+                        strLoginUserId = "NUR" + Convert.ToInt64(SqliteHelper.ExecuteScalar(objTran, "SELECT IFNULL(MAX(nUserKey), 0) + 1 FROM Users")).ToString("D5");
+                        strId = NewUserRegistrationId == "NUR" ? strLoginUserId : NewUserRegistrationId;
                     }
                     else if (Mode != "A")
                     {
@@ -200,10 +194,17 @@ namespace LORVETRO.UserBL
                         return;
                     }
 
-                    List<object> lstParams = new List<object>();
-                    foreach (string strColumn in arrColumns)
+                    if (bRegistration)
                     {
-                        PropertyInfo objProperty = typeof(User).GetProperty(strColumn);
+                        UserId = strLoginUserId;
+                        NewUserRegistrationId = strId;
+                        GroupId = string.Empty;
+                        Status = (int)STATUS.PENDING;
+                    }
+
+                    List<object> lstParams = new List<object>();
+                    foreach (PropertyInfo objProperty in arrProperties)
+                    {
                         object objValue = objProperty.GetValue(this);
                         lstParams.Add("@" + ColumnName(objProperty));
                         lstParams.Add(objValue is bool ? Convert.ToInt32(objValue) : objValue ?? "");
@@ -211,21 +212,21 @@ namespace LORVETRO.UserBL
 
                     if (objUserKey == null)
                     {
-                        SqliteHelper.ExecuteNonQuery(objTran, "INSERT INTO Users (" + string.Join(", ", arrColumns.Select(c => ColumnName(typeof(User).GetProperty(c)))) + ") VALUES (" + string.Join(", ", arrColumns.Select(c => "@" + ColumnName(typeof(User).GetProperty(c)))) + ")", lstParams.ToArray());
+                        SqliteHelper.ExecuteNonQuery(objTran, "INSERT INTO Users (" + string.Join(", ", arrProperties.Select(ColumnName)) + ") VALUES (@" + string.Join(", @", arrProperties.Select(ColumnName)) + ")", lstParams.ToArray());
                         objUserKey = SqliteHelper.ExecuteScalar(objTran, "SELECT last_insert_rowid()");
                     }
                     else
                     {
                         lstParams.Add("@Key");
                         lstParams.Add(objUserKey);
-                        SqliteHelper.ExecuteNonQuery(objTran, "UPDATE Users SET " + string.Join(", ", arrColumns.Select(c => ColumnName(typeof(User).GetProperty(c)) + "=@" + ColumnName(typeof(User).GetProperty(c)))) + " WHERE nUserKey=@Key", lstParams.ToArray());
+                        SqliteHelper.ExecuteNonQuery(objTran, "UPDATE Users SET " + string.Join(", ", arrProperties.Select(p => ColumnName(p) + "=@" + ColumnName(p))) + " WHERE nUserKey=@Key", lstParams.ToArray());
                     }
 
                     if (iProcessId == (int)STOREDPROCEDURE.USER_ADDUSER)
                         SaveLists(objTran, objUserKey);
 
                     objResponse.ResponseStatus = true;
-                    if (Status == (int)STATUS.PENDING && Mode == "A")
+                    if (bRegistration)
                         strMessage = "Your registration " + NewUserRegistrationId + " has been submitted successfully";
                     else if (Mode == "A")
                         strMessage = "User " + UserId + " has been added successfully";
