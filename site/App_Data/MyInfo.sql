@@ -134,19 +134,20 @@ INSERT INTO UserDPAccounts VALUES (1, 'IN300214', 'Northstar Securities Ltd', '1
 
 -- 2: active investor INV1002 of HO with token TKN1002 (locked)
 INSERT INTO Users (sUserId, sGroupId, sIncrementalId, sFirstName, sLastName, sDateOfBirth, sGender, sPANNo, sAddressLine1, sAddressLine2,
-    sState, sCity, sPINCode, sPhone, sMobileNo, sEMailId, sTokenId, sMFHoldingMode, sClientType, nCategory, nProductsAllowed, nStatus,
+    sState, sCity, sPINCode, sPhone, sMobileNo, sEMailId, sOccupation, sTaxStatus, sTokenId, sCAMSPayMech, sMFHoldingMode, sClientType,
+    nCategory, nProductsAllowed, nStatus,
     nPwdSendMode, nAuthStatus, nVendorId, nTokenState, bLoginLevelStatus, sEnteredBy)
 VALUES ('INV1002', 'HO', '1', 'ANITA', 'DESAI', '04-01-1979', 'F', 'BQRPD4321M', '7 FC ROAD', 'SHIVAJINAGAR', 'MH', 'PUN', '411005',
     'H4sIAAAAAAACAzMwMjIyMzUxNjI0AAA+XZQGCwAAAA==', 'H4sIAAAAAAACA7O0MDY2sLQwNzMFAEjjExMKAAAA',
-    'H4sIAAAAAAACA0vMyyxJ1EtJLU7MdEitSMwtyEnVS87PBQAIksrmFwAAAA==', 'TKN1002', 'SI', 'IND', 32, 4, 1, 1, 1, 2, 2, 1, 'ADMIN');
+    'H4sIAAAAAAACA0vMyyxJ1EtJLU7MdEitSMwtyEnVS87PBQAIksrmFwAAAA==', '02', '01', 'TKN1002', 'AM', 'SI', 'IND', 32, 4, 1, 1, 1, 2, 2, 1, 'ADMIN');
 INSERT INTO UserBanks VALUES (2, 'SBIN', 'SHIVAJINAGAR', 'PUNE', '30012345678', '4', 'SBIN0000575', '', '1', 1);
 
 -- 3: pending new user registration NEWREG01 (login user id NUR00003), MF and IPO
 INSERT INTO Users (sUserId, sGroupId, sNewUserRegistrationId, sFirstName, sLastName, sDateOfBirth, sGender, sPANNo, sAddressLine1,
-    sAddressLine2, sState, sCity, sPINCode, sMobileNo, sEMailId, sOccupation, sTaxStatus, sMFHoldingMode, sClientType, nCategory,
+    sAddressLine2, sState, sCity, sPINCode, sMobileNo, sEMailId, sOccupation, sTaxStatus, sCAMSPayMech, sMFHoldingMode, sClientType, nCategory,
     nProductsAllowed, nStatus, nPwdSendMode, bIsKYCCompleted)
 VALUES ('NUR00003', '', 'NEWREG01', 'VIKRAM', 'RAO', '30-06-1990', 'M', 'AKLPR9876Q', '44 MG ROAD', 'ASHOK NAGAR', 'KA', 'BLR', '560001',
-    'H4sIAAAAAAACA7O0MDM3MDQ0MjIGAK5vAGkKAAAA', 'H4sIAAAAAAACAyvLzC5KzNUrSsx3SK1IzC3ISdVLzs8FAJF7GdwWAAAA', '02', '01', 'SI', 'IND', 32,
+    'H4sIAAAAAAACA7O0MDM3MDQ0MjIGAK5vAGkKAAAA', 'H4sIAAAAAAACAyvLzC5KzNUrSsx3SK1IzC3ISdVLzs8FAJF7GdwWAAAA', '02', '01', 'AM', 'SI', 'IND', 32,
     6, 5, 1, 1);
 INSERT INTO UserBanks VALUES (3, 'UTIB', 'MG ROAD', 'BENGALURU', '917010012345678', '4', 'UTIB0000009', '', '1', 1);
 INSERT INTO UserApplicants VALUES (3, '', '', 'MF-2', '', '', '', '', '', '', 0), (3, '', '', 'MF-3', '', '', '', '', '', '', 0),
