@@ -3,7 +3,6 @@ using System.Data;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using LORVETRO.GenericBL;
-using LORVETRO.UserBL;
 
 /// <summary>
 /// Depository participant search: a text box holding "DPID-DP name" that suggests the DPs of
@@ -44,7 +43,7 @@ public partial class UserControls_DPSearchUC : LORVETRO.BaseUC
         base.OnLoad(e);
         try
         {
-            foreach (DataRow drDP in UserMaster.GetDPMasterFromCache().Rows)
+            foreach (DataRow drDP in CacheManager.GetDPMasterFromCache().Rows)
             {
                 HtmlGenericControl objOption = new HtmlGenericControl("option");
                 objOption.Attributes["value"] = drDP["sDPId"] + "-" + drDP["sDPName"];
