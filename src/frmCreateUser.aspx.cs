@@ -2119,6 +2119,8 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             #region Bank Details
 
             drBankDetails = dtBankDetails.NewRow();
+            lstBankName.Add(string.Empty);
+            lstProductType.Add(string.Empty);
 
             drBankDetails["nSerialNo"] = 0;
             drBankDetails["sAddModify"] = "A";
