@@ -46,7 +46,7 @@ case "${1:-}" in
         rm -f site/App_Data/MyInfo.db site/App_Data/ErrorLog.log
         start
         trap stop EXIT
-        mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/MyInfoTablet.Tests.dll
+        mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/MyInfoTablet.Tests.dll
         ;;
     *) echo "usage: $0 test|start|stop" >&2; exit 2 ;;
 esac

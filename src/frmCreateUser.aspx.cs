@@ -2949,7 +2949,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                 case 1:
                     lblStatus.Text = "Activated";
                     lnklock.Text = "Lock";
-                    lnklock.Enabled = false;
+                    lnklock.Enabled = true;
                     break;
                 case 2:
                     lblStatus.Text = "Locked";
@@ -3033,7 +3033,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
     /// <param name="newState">0 Deactivated, 1 Activated, 2 Locked , 3 Unlocked</param>
     private bool UpdateTokenState(string tokenId, short newState)
     {
-        return true;
+        return LORVETRO.UserBL.User.UpdateTokenState(tokenId, newState);
     }
     #endregion
     private void showMenu(int iMenuId)
