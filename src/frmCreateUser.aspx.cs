@@ -3010,6 +3010,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                         if (isUpdated)
                         {
                             ShowCustomizedErrorMessage(MsgManager.GetMsgCodeValue("WA279"));
+                            hidTokenState.Value = newTokenState.ToString();
                             SetTokenStatus(newTokenState);
                         }
                         else
