@@ -26,7 +26,7 @@ start() {
     echo $! >.run/fastcgi.pid
     nginx -p "$PWD/" -c conf/nginx.conf -e .run/nginx-error.log
     for i in $(seq 1 60); do
-        curl -s -o /dev/null "http://127.0.0.1:8080/Tablet/MyInfoTablet.aspx?mode=NUR" && break
+        curl -sf -o /dev/null "http://127.0.0.1:8080/Tablet/MyInfoTablet.aspx?mode=NUR" && break
         sleep 1
     done
     echo "http://127.0.0.1:8080/Tablet/MyInfoTablet.aspx?mode=NUR"
