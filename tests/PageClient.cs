@@ -10,7 +10,7 @@ namespace MyInfoTablet.Tests
     /// </summary>
     public class PageClient
     {
-        public const string Site = "http://127.0.0.1:8080";
+        public static readonly string Site = System.Environment.GetEnvironmentVariable("MYINFO_SITE") ?? "http://127.0.0.1:8080";
         private readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new System.Uri(Site) };
         private string url;
         public string Html { get; private set; }
