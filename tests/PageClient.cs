@@ -3,6 +3,8 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MyInfoTablet.Tests
 {
     /// <summary>
@@ -11,6 +13,14 @@ namespace MyInfoTablet.Tests
     public class PageClient
     {
         public static readonly string Site = System.Environment.GetEnvironmentVariable("MYINFO_SITE") ?? "http://127.0.0.1:8080";
+        /// <summary>
+        /// Points the business layer at the started site's database
+        /// </summary>
+        public static void UseSiteDatabase()
+        {
+            DataAccessLayer.SqliteHelper.DatabasePath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../site/App_Data/MyInfo.db");
+        }
+
         private readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new System.Uri(Site) };
         private string url;
         public string Html { get; private set; }
