@@ -31,6 +31,45 @@ namespace LORVETRO
         {
             ScriptManager.RegisterClientScriptBlock(page, type, "Error", "showCustomizedModalPopup('NetNet', '" + HttpUtility.JavaScriptStringEncode(strErrorMessage) + "', window, false)", true);
         }
+
+        /// <summary>
+        /// Mono keeps an HTML control's style as parsed before its view state was loaded: parses the loaded one again
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            if (IsPostBack)
+                RefreshStyles(this);
+            base.OnLoad(e);
+        }
+
+        private static void RefreshStyles(Control ctrl)
+        {
+            System.Web.UI.HtmlControls.HtmlControl objHtml = ctrl as System.Web.UI.HtmlControls.HtmlControl;
+            if (objHtml != null && objHtml.Attributes["style"] != null)
+                objHtml.Attributes.CssStyle.Value = objHtml.Attributes["style"];
+            foreach (Control objChild in ctrl.Controls)
+                RefreshStyles(objChild);
+        }
+
+        /// <summary>
+        /// Mono validates the post back of every rendered radio button, an unchecked one with no value: registers that too
+        /// </summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            RegisterRadioButtons(this);
+            base.Render(writer);
+        }
+
+        private void RegisterRadioButtons(Control ctrl)
+        {
+            foreach (Control objChild in ctrl.Controls)
+            {
+                System.Web.UI.WebControls.RadioButton rdo = objChild as System.Web.UI.WebControls.RadioButton;
+                if (rdo != null && rdo.Visible)
+                    ClientScript.RegisterForEventValidation(rdo.GroupName.Length == 0 ? rdo.UniqueID : rdo.UniqueID.Substring(0, rdo.UniqueID.LastIndexOf(IdSeparator) + 1) + rdo.GroupName);
+                RegisterRadioButtons(objChild);
+            }
+        }
     }
 
     /// <summary>

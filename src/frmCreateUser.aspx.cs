@@ -865,7 +865,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                     objUser.GroupId = ddlBranchId.SelectedValue;
 
                 objUser.UserId = txtClientId.Text.ToString().Trim().ToUpper();
-                objUser.Category = Convert.ToInt32(ddlCategory.SelectedValue);
+                objUser.Category = Convert.ToInt32(hidCategory.Value);
                 objUser.Status = Convert.ToInt16(ddlUserStatus.SelectedValue);
 
                 //For New User Registrations
@@ -2337,6 +2337,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                         dtBankDetails.Rows.Clear();
                         lstBankName.Clear();
                         lstAccountType.Clear();
+                        lstProductType.Clear();
                         UserBank objUserBank = null;
                         List<UserBank> lstBanks = new List<UserBank>();
                         lstBanks = objUser.BankDetails;
