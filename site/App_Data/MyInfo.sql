@@ -157,3 +157,25 @@ INSERT INTO UserApplicants VALUES (3, '', '', 'MF-2', '', '', '', '', '', '', 0)
     (3, '12033200', '1203320000012345', 'IPO-2', '', '', '', '', '', '', 0),
     (3, '12033200', '1203320000012345', 'IPO-3', '', '', '', '', '', '', 0);
 INSERT INTO UserDPAccounts VALUES (3, '12033200', 'Deccan Stock Broking Ltd', '1203320000012345', '1', 1);
+
+-- 4-7: copies of INV1001 for the page tests, each with its own token and DP IN301549 (INV1003 DP grid, INV1004 view, INV1005 modify, INV1006 token)
+CREATE TEMP TABLE tmpCopy (nUserKey INTEGER, sUserId TEXT);
+INSERT INTO tmpCopy VALUES (4, 'INV1003'), (5, 'INV1004'), (6, 'INV1005'), (7, 'INV1006');
+INSERT INTO Users SELECT c.nUserKey, c.sUserId, sGroupId, sIncrementalId, sNewUserRegistrationId, sRole, sEnteredBy, sBrokerCode, sFirstName, sLastName,
+    sDateOfBirth, sGender, sFatherHusbandName, sPANNo, sAddressLine1, sAddressLine2, sAddressLine3, sState, sCity, sPINCode, sPhone, sMobileNo, sFax,
+    sEMailId, sOccupation, sTaxStatus, 'TKN' || SUBSTR(c.sUserId, 4), sPayMech, sPayMechCode, sCAMSPayMech, sMFHoldingMode, sClientType, nCategory,
+    nProductsAllowed, nStatus, nPwdSendMode, nAuthStatus, nVendorId, nLoginAttempts, nTokenState, bLoginThroughOdin, bOdinUser, bIsKYCCompleted,
+    bIsForm60Submitted, bLoginLevelStatus, bTransLevelStatus, sRejectionReason, sRejectedBy FROM tmpCopy c, Users u WHERE u.nUserKey = 1;
+INSERT INTO UserBanks SELECT c.nUserKey, sBankId, sBranchName, sBranchCity, sAccountNo, sProductType, sIFSC, sCustomerId, sAccountType, bIsDefault
+    FROM tmpCopy c, UserBanks b WHERE b.nUserKey = 1;
+INSERT INTO UserApplicants SELECT c.nUserKey, CASE sDPId WHEN '' THEN '' ELSE 'IN301549' END, sClientBeneficiaryId, sApplicantCode, sApplicantFirstName,
+    sApplicantLastName, sApplicantDOB, sApplicantPANNo, sApplicantRelation, sApplicantAddress, bIsApplicantForm60Submitted FROM tmpCopy c, UserApplicants a WHERE a.nUserKey = 1;
+INSERT INTO UserDPAccounts SELECT c.nUserKey, 'IN301549', 'Western India Custodial Services Ltd', sClientBeneficiaryId, sHoldingType, bIsDefaultDP
+    FROM tmpCopy c, UserDPAccounts d WHERE d.nUserKey = 1;
+
+-- 8: pending new user registration NEWREG02 (login user id NUR00008), a copy of NEWREG01 without lists, to be rejected
+INSERT INTO Users SELECT 8, 'NUR00008', sGroupId, sIncrementalId, 'NEWREG02', sRole, sEnteredBy, sBrokerCode, sFirstName, sLastName,
+    sDateOfBirth, sGender, sFatherHusbandName, sPANNo, sAddressLine1, sAddressLine2, sAddressLine3, sState, sCity, sPINCode, sPhone, sMobileNo, sFax,
+    sEMailId, sOccupation, sTaxStatus, sTokenId, sPayMech, sPayMechCode, sCAMSPayMech, sMFHoldingMode, sClientType, nCategory,
+    nProductsAllowed, nStatus, nPwdSendMode, nAuthStatus, nVendorId, nLoginAttempts, nTokenState, bLoginThroughOdin, bOdinUser, bIsKYCCompleted,
+    bIsForm60Submitted, bLoginLevelStatus, bTransLevelStatus, sRejectionReason, sRejectedBy FROM Users WHERE nUserKey = 3;
