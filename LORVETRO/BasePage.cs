@@ -27,27 +27,6 @@ namespace LORVETRO
             PRODUCT_DETAILS = 3
         }
 
-        /// <summary>
-        /// Mono's RadioButton checks its group's post against event validation even when no button of the group
-        /// was ticked (value null), which ASP.NET accepts: that post is registered as valid too.
-        /// </summary>
-        protected override void Render(HtmlTextWriter writer)
-        {
-            RegisterUntickedRadioGroups(this);
-            base.Render(writer);
-        }
-
-        private void RegisterUntickedRadioGroups(Control objControl)
-        {
-            foreach (Control objChild in objControl.Controls)
-            {
-                System.Web.UI.WebControls.RadioButton objRadio = objChild as System.Web.UI.WebControls.RadioButton;
-                if (objRadio != null)
-                    ClientScript.RegisterForEventValidation(objRadio.GroupName.Length == 0 ? objRadio.UniqueID : objRadio.UniqueID.Substring(0, objRadio.UniqueID.LastIndexOf('$') + 1) + objRadio.GroupName, null);
-                RegisterUntickedRadioGroups(objChild);
-            }
-        }
-
         public void ShowCustomizedErrorMessage(string strErrorMessage, Page page, Type type)
         {
             ScriptManager.RegisterClientScriptBlock(page, type, "Error", "showCustomizedModalPopup('NetNet', '" + HttpUtility.JavaScriptStringEncode(strErrorMessage) + "', window, false)", true);
