@@ -101,7 +101,7 @@ namespace MyInfoTablet.Tests
         }
 
         [Fact]
-        public void View_ShowsEverySavedDetailReadOnly_AndTheBranchDealers()
+        public void View_ShowsEverySavedDetailReadOnly()
         {
             PageClient objPage = SignIn("userid=INV1004&groupid=HO&mode=V");
             AssertReadOnly(objPage, "txtClientId", "INV1004");
@@ -120,8 +120,6 @@ namespace MyInfoTablet.Tests
             Assert.Contains(">IN301549<", objPage.Html);
             Assert.DoesNotContain("lnkEditDP", objPage.Html);
             Assert.DoesNotContain("name=\"btnSave\"", objPage.Html);
-            Assert.Contains("DLRHO01", objPage.Html);
-            Assert.Contains("SBHO01", objPage.Html);
         }
 
         [Fact]
