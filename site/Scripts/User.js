@@ -66,7 +66,7 @@ function funcSetDefaultCheck(iRowNo)
     var arrRows = funcGet('gvBankDetails').rows;
     for (var i = 0; i < arrRows.length; i++)
     {
-        var objDefault = arrRows[i].querySelector('input[id$="rdoDefaultBank"]');
+        var objDefault = arrRows[i].querySelector('input[id*="_rdoDefaultBank"]');
         if (objDefault && i != iRowNo - 1)
             objDefault.checked = false;
     }
@@ -140,7 +140,7 @@ function ValidateBankDetails(source, args)
     var strErrMsg = '', iProducts = funcProducts(), bMFOrIPO = (iProducts & 6) != 0;
     var bOptionalBranch = (iProducts & 1) != 0 && !bMFOrIPO;
     var arrRows = [], objGrid = funcGet('gvBankDetails');
-    var fnField = function (objRow, strId) { return objRow.querySelector('[id$="' + strId + '"]'); };
+    var fnField = function (objRow, strId) { return objRow.querySelector('[id*="_' + strId + '"]'); };
 
     for (var i = 0; objGrid && i < objGrid.rows.length; i++)
         if (fnField(objGrid.rows[i], 'ddlBankName'))
