@@ -24,18 +24,6 @@ namespace MyInfoTablet.Tests
             return objPage;
         }
 
-        private static void Tab(PageClient objPage, int iTab, Dictionary<string, string> dcChanges = null)
-        {
-            ImageClick(objPage, "imgMenu" + iTab, dcChanges);
-        }
-
-        private static void ImageClick(PageClient objPage, string strName, Dictionary<string, string> dcChanges = null)
-        {
-            Dictionary<string, string> dcAll = dcChanges ?? new Dictionary<string, string>();
-            dcAll[strName + ".x"] = dcAll[strName + ".y"] = "1";
-            objPage.Post(dcAll);
-        }
-
         private static void AssertReadOnly(PageClient objPage, string strName, string strValue)
         {
             Assert.True(Regex.IsMatch(objPage.Html, "value=\"" + strValue + "\"[^>]*name=\"" + Regex.Escape(strName) + "\"[^>]*disabled=\"disabled\""), strName + " read-only with " + strValue);
@@ -55,17 +43,17 @@ namespace MyInfoTablet.Tests
         public void BankGrid_AddsAndDeletesRows_SavedRowDeletedUnlessUsedInMutualFund()
         {
             PageClient objPage = SignIn("userid=INV1001&groupid=HO&mode=M");
-            Tab(objPage, 2);
+            objPage.ClickImage("imgMenu2");
             objPage.Click("btnAddNewBank");
             Assert.Equal(3, BankRows(objPage));
-            ImageClick(objPage, "gvBankDetails$ctl04$imgbtnDelete");
+            objPage.ClickImage("gvBankDetails$ctl04$imgbtnDelete");
             Assert.Equal(2, BankRows(objPage));
 
-            ImageClick(objPage, "gvBankDetails$ctl02$imgbtnDelete");
+            objPage.ClickImage("gvBankDetails$ctl02$imgbtnDelete");
             Assert.Contains("used in Mutual Fund. So cannot be deleted", objPage.Html);
             Assert.Equal(2, BankRows(objPage));
 
-            ImageClick(objPage, "gvBankDetails$ctl03$imgbtnDelete");
+            objPage.ClickImage("gvBankDetails$ctl03$imgbtnDelete");
             Assert.Equal(1, BankRows(objPage));
             Assert.Equal("HDFC", Assert.Single(new User("INV1001", "HO").BankDetails).BankId);
         }
@@ -74,7 +62,7 @@ namespace MyInfoTablet.Tests
         public void DPDetails_AddRefuseDuplicateViewEditDeleteAndBack()
         {
             PageClient objPage = SignIn("userid=INV1003&groupid=HO&mode=M");
-            Tab(objPage, 3);
+            objPage.ClickImage("imgMenu3");
             objPage.Click("btnAddNewDP");
             objPage.Click("btnAddDPDetails", new Dictionary<string, string> { { "DPSearchUC$txtDP", "IN302679-Coastal Capital Markets Ltd" },
                 { "txtIPOClientBeneficiaryId", "30456789" }, { "ddlIPOHoldingType", "2" }, { "txtIPO2ndHolderFName", "MEERA" }, { "txtIPO2ndHolderLName", "SHARMA" } });
@@ -95,7 +83,7 @@ namespace MyInfoTablet.Tests
 
             objPage.Click("btnIPOBack");
             Assert.Contains("id=\"divIPOAddDPDetails\" style=\"display:none;", objPage.Html);
-            ImageClick(objPage, "gvDPList$ctl02$imgbtnDeleteDP");
+            objPage.ClickImage("gvDPList$ctl02$imgbtnDeleteDP");
             Assert.Equal(new[] { "30456789" }, DPRows(objPage));
             Assert.Empty(new User("INV1003", "HO").ClientDPList);
         }
@@ -106,14 +94,14 @@ namespace MyInfoTablet.Tests
             PageClient objPage = SignIn("userid=INV1004&groupid=HO&mode=V");
             AssertReadOnly(objPage, "txtClientId", "INV1004");
             AssertReadOnly(objPage, "txtTokenId", "TKN1004");
-            Tab(objPage, 1);
+            objPage.ClickImage("imgMenu1");
             AssertReadOnly(objPage, "txtFName", "RAHUL");
             AssertReadOnly(objPage, "txtPanCardNo", "ABCPS1234K");
-            Tab(objPage, 2);
+            objPage.ClickImage("imgMenu2");
             AssertReadOnly(objPage, "gvBankDetails$ctl02$txtAcctNo", "50100012345678");
             AssertReadOnly(objPage, "gvBankDetails$ctl03$txtAcctNo", "000401234567");
             Assert.DoesNotContain("imgbtnDelete\"", objPage.Html);
-            Tab(objPage, 3);
+            objPage.ClickImage("imgMenu3");
             AssertReadOnly(objPage, "txtMFSecAppFName", "PRIYA");
             AssertReadOnly(objPage, "txtMFNomineeFName", "AARAV");
             Assert.Equal(new[] { "10234567" }, DPRows(objPage));
@@ -126,9 +114,9 @@ namespace MyInfoTablet.Tests
         public void Modify_SavesPersonalBankMFAndDPChanges()
         {
             PageClient objPage = SignIn("userid=INV1005&groupid=HO&mode=M");
-            Tab(objPage, 1);
-            Tab(objPage, 2, new Dictionary<string, string> { { "txtAdd1", "14 MARINE DRIVE" } });
-            Tab(objPage, 3, new Dictionary<string, string> { { "gvBankDetails$ctl02$txtBranchName", "FORT MAIN" } });
+            objPage.ClickImage("imgMenu1");
+            objPage.ClickImage("imgMenu2", new Dictionary<string, string> { { "txtAdd1", "14 MARINE DRIVE" } });
+            objPage.ClickImage("imgMenu3", new Dictionary<string, string> { { "gvBankDetails$ctl02$txtBranchName", "FORT MAIN" } });
             objPage.Post(new Dictionary<string, string> { { "txtMFSecAppFName", "PRIYANKA" } }, "gvDPList$ctl02$lnkEditDP");
             objPage.Click("btnAddDPDetails", new Dictionary<string, string> { { "txtIPO2ndHolderFName", "MEENA" } });
             objPage.Click("btnSave");
@@ -167,7 +155,7 @@ namespace MyInfoTablet.Tests
             AssertReadOnly(objPage, "txtClientId", "NEWREG02");
             Assert.DoesNotContain("name=\"btnSave\"", objPage.Html);
             Assert.DoesNotContain("name=\"btnReject\"", objPage.Html);
-            Tab(objPage, 1);
+            objPage.ClickImage("imgMenu1");
             AssertReadOnly(objPage, "txtFName", "VIKRAM");
         }
 

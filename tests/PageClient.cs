@@ -60,6 +60,16 @@ namespace MyInfoTablet.Tests
         }
 
         /// <summary>
+        /// Clicks an image button, which posts where it was clicked
+        /// </summary>
+        public string ClickImage(string button, Dictionary<string, string> changes = null)
+        {
+            var all = changes ?? new Dictionary<string, string>();
+            all[button + ".x"] = all[button + ".y"] = "1";
+            return Post(all);
+        }
+
+        /// <summary>
         /// The value the form would post for a field, or null
         /// </summary>
         public string Value(string name)

@@ -49,8 +49,6 @@ public class RegistrationTests
         page.Post(new Dictionary<string, string> { [box.Groups[1].Value] = bOn ? box.Groups[2].Value : null }, box.Groups[1].Value);
     }
 
-    private static void ClickTab(PageClient page, int iTab) => page.Post(Fields("imgMenu" + iTab + ".x", "5", "imgMenu" + iTab + ".y", "5"));
-
     /// <summary>The tab shown: its image is the highlighted one</summary>
     private static int Tab(PageClient page) => int.Parse(Regex.Match(page.Html, "Images/t(\\d)H\\.gif").Groups[1].Value) - 1;
 
@@ -135,9 +133,9 @@ public class RegistrationTests
         page.Click("btnPrevious");
         Assert.Equal(1, Tab(page));
         Assert.Contains("value=\"ASHA\"", Tag(page, "txtFName"));
-        ClickTab(page, 0);
+        page.ClickImage("imgMenu0");
         Assert.Equal(0, Tab(page));
-        ClickTab(page, 1);
+        page.ClickImage("imgMenu1");
         Assert.Equal(1, Tab(page));
     }
 
@@ -221,10 +219,10 @@ public class RegistrationTests
             Assert.Contains("disabled", Tag(page, "txtClientId"));
             Assert.Contains("value=\"TKNT1\"", Tag(page, "txtTokenId"));
             Assert.Contains("<option selected=\"selected\" value=\"2\">Gemalto</option>", page.Html);
-            ClickTab(page, 1);
+            page.ClickImage("imgMenu1");
             Assert.Contains("value=\"MEERA\"", Tag(page, "txtFName"));
             Assert.Equal(strMode == "V", Tag(page, "txtFName").Contains("disabled"));
-            ClickTab(page, 3);
+            page.ClickImage("imgMenu3");
             Assert.Equal(3, Tab(page));
             Assert.Equal(strMode == "M", page.Html.Contains("name=\"btnSave\""));
         }
