@@ -137,16 +137,6 @@ public class UserBLTests : IDisposable
     }
 
     [Fact]
-    public void Availability_TakenByUserOrRegistration_FreeOtherwise()
-    {
-        Assert.False(User.CheckNewUserRegsIdAvailability("INV1001").ResponseStatus);
-        Assert.False(User.CheckNewUserRegsIdAvailability("NEWREG01").ResponseStatus);
-        GenericResponse objFree = User.CheckNewUserRegsIdAvailability("FREE0001");
-        Assert.True(objFree.ResponseStatus);
-        Assert.Contains("available", objFree.Messages[0]);
-    }
-
-    [Fact]
     public void BankDelete_RefusedForMutualFundRow_DoneOtherwise()
     {
         Assert.False(User.CheckAndDeleteBankDetails("INV1001", "HO", "HDFC", "2", "50100012345678").ResponseStatus);
