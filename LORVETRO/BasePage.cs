@@ -57,7 +57,28 @@ namespace LORVETRO
         protected override void Render(HtmlTextWriter writer)
         {
             RegisterRadioButtons(this);
+            RenderAsAspNet(this, true);
             base.Render(writer);
+        }
+
+        /// <summary>
+        /// Mono marks a disabled list or image button only with a class, and posts an image button back even when its
+        /// validation group's client check fails: renders the disabled attribute, and stops such a click as ASP.NET does,
+        /// using up the failed result as the form's submit would
+        /// </summary>
+        private static void RenderAsAspNet(Control ctrl, bool bEnabled)
+        {
+            foreach (Control objChild in ctrl.Controls)
+            {
+                System.Web.UI.WebControls.WebControl objWeb = objChild as System.Web.UI.WebControls.WebControl;
+                System.Web.UI.WebControls.ImageButton objImage = objChild as System.Web.UI.WebControls.ImageButton;
+                bool bChildEnabled = bEnabled && (objWeb == null || objWeb.Enabled);
+                if (!bChildEnabled && (objChild is System.Web.UI.WebControls.DropDownList || objImage != null))
+                    objWeb.Attributes["disabled"] = "disabled";
+                else if (objImage != null && objImage.CausesValidation)
+                    objImage.OnClientClick = "if (typeof(Page_ClientValidate) == 'function' && !Page_ClientValidate('" + objImage.ValidationGroup + "')) return ValidatorCommonOnSubmit();" + objImage.OnClientClick;
+                RenderAsAspNet(objChild, bChildEnabled);
+            }
         }
 
         private void RegisterRadioButtons(Control ctrl)

@@ -114,6 +114,7 @@ public class RegistrationTests
         page.Click("btnNext");
         Assert.Equal(0, Tab(page));
         Assert.Contains("Please enter Client Id", Message(page));
+        Assert.All(new[] { "imgMenu2", "imgMenu3" }, id => Assert.Contains("disabled=\"disabled\"", Tag(page, id)));
 
         page.Click("btnNext", Fields("txtClientId", "T1TABS01"));
         page.Click("btnNext", Personal("txtFName", "", "txtPanCardNo", "ABC12", "txtEmail", "asha@"));

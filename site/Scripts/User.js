@@ -87,6 +87,21 @@ function ResetUserDetails()
 
 /* Client validation functions (CustomValidator.ClientValidationFunction); the server handlers stay the authority */
 
+/// "<br/><li>" + the server's message of each PAN validator in arrPans ([id, message] pairs) whose PAN fails it,
+/// but for the special PANs of hidSpecialPans, which the server allows
+function funcPANMessages(arrPans)
+{
+    var strErrMsg = '', arrSpecial = funcTrim(funcGet('hidSpecialPans').value).toUpperCase().split(/\s*,\s*/);
+    for (var i = 0; i < arrPans.length; i++)
+    {
+        var objVal = funcGet(arrPans[i][0]);
+        if (funcValidatorMessages([arrPans[i][0]]) != '' &&
+            arrSpecial.indexOf(funcTrim(funcGet(objVal.controltovalidate).value).toUpperCase()) == -1)
+            strErrMsg += '<br/><li>' + arrPans[i][1];
+    }
+    return strErrMsg;
+}
+
 /// Basic Information (cvCreateUser_ServerValidate)
 function ValidateCreateUser(source, args)
 {
@@ -96,10 +111,11 @@ function ValidateCreateUser(source, args)
     funcSetValidity(args, funcValidatorMessages(arrIds));
 }
 
-/// Check availability: a client id is entered
+/// Check availability: a client id is entered, of letters and digits
 function ValidatecheckUserAvail(source, args)
 {
-    funcSetValidity(args, funcTrim(funcGet('txtClientId').value) == '' ? '<br/><li>Please enter Client Id' : '');
+    funcSetValidity(args, (funcTrim(funcGet('txtClientId').value) == '' ? '<br/><li>Please enter Client Id' : '') +
+        funcValidatorMessages(['revClientId1']));
 }
 
 /// Personal Details (cvPersonalDetails_ServerValidate)
@@ -107,7 +123,8 @@ function ValidatePersonalDetails(source, args)
 {
     funcSetValidity(args, funcValidatorMessages(['rfvFName', 'revFName', 'rfvLName', 'revLName', 'rfvDOB', 'revFHName',
         'rfvAdd1', 'rfvAdd2', 'rfvCity', 'rfvState', 'rfvPinCode', 'revPINCode', 'rfvEmail', 'revEmail', 'revPhone',
-        'rfvMobileNo', 'revMobileNo', 'revFax', 'rfvPanCardNo', 'rfvddlIPOClientType', 'rfvOccupation', 'rfvTaxStatus']));
+        'rfvMobileNo', 'revMobileNo', 'revFax', 'rfvPanCardNo', 'rfvddlIPOClientType', 'rfvOccupation', 'rfvTaxStatus']) +
+        funcPANMessages([['revPanCardNo', 'Invalid PAN no']]));
 }
 
 /// Personal Details date and gender (ValidateDateOption on the server)
@@ -178,7 +195,9 @@ function ValidateBankDetails(source, args)
 function ValidateMFDetails(source, args)
 {
     funcSetValidity(args, funcValidatorMessages(['revMFSecAppFName', 'revMFSecAppLName', 'revMFTrdAppFName', 'revMFTrdAppLName',
-        'revMFNomineeFName', 'revMFNomineeLName', 'revMFGuardianFName', 'revMFGuardianLName']));
+        'revMFNomineeFName', 'revMFNomineeLName', 'revMFGuardianFName', 'revMFGuardianLName']) +
+        funcPANMessages([['revMFSecAppPANNo', 'Invalid 2nd Applicant PAN no'], ['revMFTrdAppPANNo', 'Invalid 3rd Applicant PAN no'],
+        ['revMFGuardianPANNo', 'Invalid Guardian PAN no']]));
 }
 
 /// IPO (ValidateDPDetails on the server): at least one DP in the list
@@ -197,7 +216,9 @@ function ValidateAddDPDetails(source, args)
     funcSetValidity(args, strErrMsg + funcValidatorMessages(['rfvIPOClientBeneficiaryId', 'rfvtxtIPOClientBeneficiaryId',
         'rfvIPOHoldingType', 'rfvtxtIPO1stHolderFName', 'revIPO1stHolderFName', 'revIPO1stHolderLName', 'rfvtxtIPO1stHolderDOB',
         'rfvtxtIPO1stHolderPANNo', 'revIPOGuardianFName', 'revIPOGuardianLName', 'rfvIPO2ndHolderFName', 'revIPO2ndHolderLName',
-        'rfvIPO3rdHolderFName', 'revIPO3rdHolderLName']));
+        'rfvIPO3rdHolderFName', 'revIPO3rdHolderLName']) +
+        funcPANMessages([['revIPO1stHolderPANNo', 'Invalid 1st Applicant PAN no'], ['revIPOGuardianPAN', 'Invalid Guardian PAN no'],
+        ['rfvIPO2ndHolderPANNo', 'Invalid 2nd Applicant PAN no'], ['rfvIPO3rdHolderPAN', 'Invalid 3rd holder PAN no']]));
 }
 
 /// Reject: a reason is entered
