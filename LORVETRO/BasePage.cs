@@ -52,43 +52,33 @@ namespace LORVETRO
         }
 
         /// <summary>
-        /// Mono validates the post back of every rendered radio button, an unchecked one with no value: registers that too
+        /// Mends, in one walk over the controls, what Mono renders otherwise than ASP.NET:
+        /// - it validates the post back of every rendered radio button, an unchecked one with no value: registers that too;
+        /// - it marks a disabled list or image button only with a class: renders the disabled attribute;
+        /// - it posts an image button back even when its validation group's client check fails: stops such a click,
+        ///   using up the failed result as the form's submit would
         /// </summary>
         protected override void Render(HtmlTextWriter writer)
         {
-            RegisterRadioButtons(this);
             RenderAsAspNet(this, true);
             base.Render(writer);
         }
 
-        /// <summary>
-        /// Mono marks a disabled list or image button only with a class, and posts an image button back even when its
-        /// validation group's client check fails: renders the disabled attribute, and stops such a click as ASP.NET does,
-        /// using up the failed result as the form's submit would
-        /// </summary>
-        private static void RenderAsAspNet(Control ctrl, bool bEnabled)
+        private void RenderAsAspNet(Control ctrl, bool bEnabled)
         {
             foreach (Control objChild in ctrl.Controls)
             {
+                System.Web.UI.WebControls.RadioButton rdo = objChild as System.Web.UI.WebControls.RadioButton;
                 System.Web.UI.WebControls.WebControl objWeb = objChild as System.Web.UI.WebControls.WebControl;
                 System.Web.UI.WebControls.ImageButton objImage = objChild as System.Web.UI.WebControls.ImageButton;
                 bool bChildEnabled = bEnabled && (objWeb == null || objWeb.Enabled);
+                if (rdo != null && rdo.Visible)
+                    ClientScript.RegisterForEventValidation(rdo.GroupName.Length == 0 ? rdo.UniqueID : rdo.UniqueID.Substring(0, rdo.UniqueID.LastIndexOf(IdSeparator) + 1) + rdo.GroupName);
                 if (!bChildEnabled && (objChild is System.Web.UI.WebControls.DropDownList || objImage != null))
                     objWeb.Attributes["disabled"] = "disabled";
                 else if (objImage != null && objImage.CausesValidation)
                     objImage.OnClientClick = "if (typeof(Page_ClientValidate) == 'function' && !Page_ClientValidate('" + objImage.ValidationGroup + "')) return ValidatorCommonOnSubmit();" + objImage.OnClientClick;
                 RenderAsAspNet(objChild, bChildEnabled);
-            }
-        }
-
-        private void RegisterRadioButtons(Control ctrl)
-        {
-            foreach (Control objChild in ctrl.Controls)
-            {
-                System.Web.UI.WebControls.RadioButton rdo = objChild as System.Web.UI.WebControls.RadioButton;
-                if (rdo != null && rdo.Visible)
-                    ClientScript.RegisterForEventValidation(rdo.GroupName.Length == 0 ? rdo.UniqueID : rdo.UniqueID.Substring(0, rdo.UniqueID.LastIndexOf(IdSeparator) + 1) + rdo.GroupName);
-                RegisterRadioButtons(objChild);
             }
         }
     }

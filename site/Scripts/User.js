@@ -94,9 +94,8 @@ function funcPANMessages(arrPans)
     var strErrMsg = '', arrSpecial = funcTrim(funcGet('hidSpecialPans').value).toUpperCase().split(/\s*,\s*/);
     for (var i = 0; i < arrPans.length; i++)
     {
-        var objVal = funcGet(arrPans[i][0]);
         if (funcValidatorMessages([arrPans[i][0]]) != '' &&
-            arrSpecial.indexOf(funcTrim(funcGet(objVal.controltovalidate).value).toUpperCase()) == -1)
+            arrSpecial.indexOf(funcTrim(funcGet(funcGet(arrPans[i][0]).controltovalidate).value).toUpperCase()) == -1)
             strErrMsg += '<br/><li>' + arrPans[i][1];
     }
     return strErrMsg;
