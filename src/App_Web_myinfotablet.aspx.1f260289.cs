@@ -694,7 +694,7 @@ namespace ASP {
             #line 105 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             // The first tab's image name differs from the others; the other tabs use t2, t3 and
             // t4.
-            @__ctrl.ImageUrl = "<%=IMAGESFolder %>t1H.gif";
+            @__ctrl.ImageUrl = IMAGESFolder + "t1H.gif";
             
             #line default
             #line hidden
@@ -854,7 +854,7 @@ namespace ASP {
             #line hidden
             
             #line 129 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ImageUrl = "<%=IMAGESFolder %>t2.gif";
+            @__ctrl.ImageUrl = IMAGESFolder + "t2.gif";
             
             #line default
             #line hidden
@@ -1039,7 +1039,7 @@ namespace ASP {
             #line hidden
             
             #line 170 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ImageUrl = "<%=IMAGESFolder %>t3.gif";
+            @__ctrl.ImageUrl = IMAGESFolder + "t3.gif";
             
             #line default
             #line hidden
@@ -1390,7 +1390,7 @@ namespace ASP {
             #line hidden
             
             #line 212 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ImageUrl = "<%=IMAGESFolder %>t4.gif";
+            @__ctrl.ImageUrl = IMAGESFolder + "t4.gif";
             
             #line default
             #line hidden

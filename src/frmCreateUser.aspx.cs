@@ -77,7 +77,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
     User objUser;
 
-    static ListItem liDropDownEntry;
+    ListItem liDropDownEntry;
 
     private List<string> lstBankName = new List<string>();
     private List<string> lstProductType = new List<string>();
@@ -610,7 +610,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
         finally
         {
             btnPrevious.Style.Add("display", "block");
-            btnSave.Style.Add("display", "bolck");
+            btnSave.Style.Add("display", "block");
         }
 
         
@@ -627,6 +627,9 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
         {
             try
             {
+                if (!this.IsValid)
+                    return;
+
                 dtIPODPDetails = (DataTable)ViewState["dtIPODPDetails"];
 
                 string strDP, strDPName;
@@ -1437,7 +1440,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             if (txtMFSecAppPANNo.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtMFSecAppPANNo.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtMFSecAppPANNo.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtMFSecAppPANNo.Text) && !lstSpecialPans.Contains(txtMFSecAppPANNo.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid 2nd Applicant PAN no";
             }
             #endregion
@@ -1456,7 +1459,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             if (txtMFTrdAppPANNo.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtMFTrdAppPANNo.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtMFTrdAppPANNo.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtMFTrdAppPANNo.Text) && !lstSpecialPans.Contains(txtMFTrdAppPANNo.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid 3rd Applicant PAN no";
             }
             #endregion
@@ -1488,7 +1491,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             if (txtMFGuardianPANNo.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtMFGuardianPANNo.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtMFGuardianPANNo.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtMFGuardianPANNo.Text) && !lstSpecialPans.Contains(txtMFGuardianPANNo.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid Guardian PAN no";
             }
 
@@ -3825,7 +3828,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             // To check for special lookalike PANs.
             if (txtPanCardNo.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtPanCardNo.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtPanCardNo.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtPanCardNo.Text) && !lstSpecialPans.Contains(txtPanCardNo.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid PAN no";
             }
 
@@ -3955,7 +3958,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             }
             if (txtIPO1stHolderPANNo.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtIPO1stHolderPANNo.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtIPO1stHolderPANNo.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtIPO1stHolderPANNo.Text) && !lstSpecialPans.Contains(txtIPO1stHolderPANNo.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid 1st Applicant PAN no";
             }
 
@@ -3972,7 +3975,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             if (txtIPOGuardianPAN.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtIPOGuardianPAN.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtIPOGuardianPAN.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtIPOGuardianPAN.Text) && !lstSpecialPans.Contains(txtIPOGuardianPAN.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid Guardian PAN no";
             }
 
@@ -3987,7 +3990,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             }
             if (txtIPO2ndHolderPANNo.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtIPO2ndHolderPANNo.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtIPO2ndHolderPANNo.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtIPO2ndHolderPANNo.Text) && !lstSpecialPans.Contains(txtIPO2ndHolderPANNo.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid 2nd Applicant PAN no";
             }
 
@@ -4002,7 +4005,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             }
             if (txtIPO3rdHolderPAN.Text.Length > 0)
             {
-                if (!GenericMethods.IsValidPAN(txtIPO3rdHolderPAN.Text) && lstSpecialPans.Count > 0 && !lstSpecialPans.Contains(txtIPO3rdHolderPAN.Text.ToUpper()))
+                if (!GenericMethods.IsValidPAN(txtIPO3rdHolderPAN.Text) && !lstSpecialPans.Contains(txtIPO3rdHolderPAN.Text.ToUpper()))
                     strErrMsg += "<br/><li>Invalid 3rd holder PAN no";
             }
 

@@ -193,7 +193,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.CausesValidation = false;
             __ctrl.ID = "imgbtnDeleteDP";
-            __ctrl.ImageUrl = "<%=IMAGESFolder %>btn_delete_enabled.gif";
+            __ctrl.ImageUrl = IMAGESFolder + "btn_delete_enabled.gif";
             __ctrl.OnClientClick = "javascript:return confirm(\'Are you sure you want to delete this DP ?\');";
             __ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control382);
             return __ctrl;

@@ -63,6 +63,13 @@ namespace MyInfoTablet.Tests
         {
             PageClient objPage = SignIn("userid=INV1003&groupid=HO&mode=M");
             objPage.ClickImage("imgMenu3");
+            Assert.Contains("src=\"../Images/btn_delete_enabled.gif\"", Regex.Match(objPage.Html, "<input[^>]*imgbtnDeleteDP[^>]*>").Value);
+            objPage.Click("btnAddNewDP");
+            objPage.Click("btnAddDPDetails", new Dictionary<string, string> { { "DPSearchUC$txtDP", "IN300214-Northstar Securities Ltd" },
+                { "txtIPOClientBeneficiaryId", "40567890" }, { "ddlIPOHoldingType", "2" }, { "txtIPO2ndHolderFName", "MEERA" }, { "txtIPO2ndHolderPANNo", "ABC12" } });
+            Assert.Contains("Invalid 2nd Applicant PAN no", objPage.Html);
+            Assert.Equal(new[] { "10234567" }, DPRows(objPage));
+
             objPage.Click("btnAddNewDP");
             objPage.Click("btnAddDPDetails", new Dictionary<string, string> { { "DPSearchUC$txtDP", "IN302679-Coastal Capital Markets Ltd" },
                 { "txtIPOClientBeneficiaryId", "30456789" }, { "ddlIPOHoldingType", "2" }, { "txtIPO2ndHolderFName", "MEERA" }, { "txtIPO2ndHolderLName", "SHARMA" } });

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -47,7 +48,9 @@ namespace MyInfoTablet.Tests
                 if (change.Value == null) fields.Remove(change.Key);
                 else fields[change.Key] = change.Value;
             }
-            var response = client.PostAsync(url, new FormUrlEncodedContent(fields)).Result;
+            // Mono's FormUrlEncodedContent refuses a field longer than 65519 characters, as a large view state is
+            string body = string.Join("&", fields.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)));
+            var response = client.PostAsync(url, new StringContent(body, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded")).Result;
             Html = response.Content.ReadAsStringAsync().Result;
             return Html;
         }

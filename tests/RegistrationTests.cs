@@ -209,6 +209,8 @@ public class RegistrationTests
         page = Open(Page);
         Assert.Contains("txtTokenId", page.Html);
         Assert.Equal(new[] { "1", "2" }, Options(page, "ddlVendorList"));
+        page = Open(Page + "?mode=M");
+        Assert.Contains("src=\"../Images/t1H.gif\"", Tag(page, "imgMenu0"));
 
         SaveInvestor("T1MODE01", "", "MEERA");
         SaveInvestor("", "T1MODEN1", "KIRAN");
