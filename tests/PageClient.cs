@@ -48,7 +48,7 @@ namespace MyInfoTablet.Tests
                 if (change.Value == null) fields.Remove(change.Key);
                 else fields[change.Key] = change.Value;
             }
-            // Mono's FormUrlEncodedContent refuses a field longer than 65519 characters, as a large view state is
+            // Encoded here: Mono's FormUrlEncodedContent refuses a value longer than 65519 characters, which a large view state exceeds
             string body = string.Join("&", fields.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)));
             var response = client.PostAsync(url, new StringContent(body, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded")).Result;
             Html = response.Content.ReadAsStringAsync().Result;
