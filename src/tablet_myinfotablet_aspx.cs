@@ -1,1208 +1,1842 @@
-using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using FTWebControl;
-
 namespace ASP {
+    using System;
+    using System.Web.Security;
+    using System.Reflection;
+    using System.Web;
+    using System.Web.Caching;
+    using System.Web.Compilation;
+    using System.Web.Configuration;
+    using System.Web.SessionState;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    
+    
+    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class tablet_myinfotablet_aspx : Admin_frmCreateUser, System.Web.IHttpHandler {
         
-        /// <summary>
-        /// Whitespace and closing cell markup between the first-name caption and its input cell.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control155() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl(" </td>\r\n                                                                                <td  class=\"fs12 tc3\" >\r\n                                                                                    ");
-#line 197 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
+        private static bool __initialized;
+        
+        private static object __stringResource;
+        
+        private static object __fileDependencies;
 
-#line default
-#line hidden
 
-            // Page Inspector trace data: the offset and length tie this control to its span in the
-            // .aspx source. These values only feed design-time tracing, not the rendered page.
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                36673,
-                197,
-                true});
-            return @__ctrl;
+
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public tablet_myinfotablet_aspx() {
+            string[] dependencies;
+            ((System.Web.UI.TemplateControl)(this)).AppRelativeVirtualPath = "~/Tablet/MyInfoTablet.aspx";
+            // This block runs once per application domain, guarded by a static flag. Every later
+            // instance reuses the string resource and dependency list stored in the static fields.
+            // The flag is set only after both fields are filled, so an exception part-way through
+            // leaves it false and the next instance tries again.
+            if ((global::ASP.tablet_myinfotablet_aspx.__initialized == false)) {
+                // The string resource is read once and kept in a static field so later instances
+                // skip reading it.
+                global::ASP.tablet_myinfotablet_aspx.__stringResource = this.ReadStringResource();
+                // The array length must match the six paths below; adding a dependency means
+                // raising this size.
+                dependencies = new string [6];
+                dependencies[0] = "~/Tablet/MyInfoTablet.aspx";
+                // The page depends on the base class source, so a change to that file invalidates
+                // this page as well.
+                dependencies[1] = "~/UserInfo/frmCreateUser.aspx.cs";
+                dependencies[2] = "~/UserControls/PopupHeader.ascx";
+                dependencies[3] = "~/UserControls/PopupHeader.ascx.cs";
+                dependencies[4] = "~/UserControls/DPSearchUC.ascx";
+                dependencies[5] = "~/UserControls/DPSearchUC.ascx.cs";
+                // These wrapped dependencies are what ASP.NET watches; an edit to any listed file
+                // causes the page to be rebuilt.
+                global::ASP.tablet_myinfotablet_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.tablet_myinfotablet_aspx.__initialized = true;
+            }
+            // Server.ScriptTimeout is in seconds, so 30,000,000 allows about 347 days (30,000,000
+            // / 86,400). This effectively removes the request time limit for this page. ASP.NET
+            // applies the timeout only when debug compilation is off. The value is set on every
+            // instance, not only on the first one.
+            this.Server.ScriptTimeout = 30000000;
         }
         
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control2() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // The literal holds whitespace only; it keeps the markup's spacing in the rendered
+            // output.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    ");
+            
+            #line 4 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // The control, a null and the numbers are passed through unchanged to the tracing
+            // helper. They have no effect on the page when tracing is off.
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        2644,
+                        6,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 4 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+
         /// <summary>
-        /// Builds the first-name text box and assigns it to txtFName, the field code uses to read
-        /// the entered value.
+        /// Returns null when either the helper type or the named method cannot be found. Callers
+        /// must treat null as "tracing off".
         /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.TextBox @__BuildControltxtFName() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            // When a WebObjectActivator is set (dependency injection), the control comes from it;
-            // otherwise it is constructed directly. Every control factory here follows this
-            // pattern.
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.TextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.TextBox))));
+        private static System.Reflection.MethodInfo __PageInspector_LoadHelper(string helperName)
+        {
+            // Passing false for throwOnError means a missing tracing assembly yields null instead
+            // of an exception. The tracing helpers then do nothing, and pages still run where that
+            // assembly is not installed.
+            System.Type helperType = System.Type.GetType("Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms.TraceHelpers, Microsoft.VisualStudio.Web.PageInspector.Tracing, Version=14.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", false, false);
+            if (helperType != null)
+            {
+                // GetMethod returns null when no public method has this name, and that null goes
+                // to the caller as well.
+                return helperType.GetMethod(helperName);
+            }
+
+            return null;            
+        }
+
+        /// <summary>
+        /// The trace call is made only when the method reference is non-null. A missing helper
+        /// silently skips tracing and never stops control building.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] parameters)
+        {
+            // The reflected method is static, so Invoke receives null as its target. The
+            // parameters array must match the helper's signature, or Invoke throws.
+            if (__PageInspector_SetTraceDataMethod != null)
+            {
+                __PageInspector_SetTraceDataMethod.Invoke(null, parameters);
+            }
+        }
+
+        /// <summary>
+        /// Same null-guarded pattern as the trace-data call, used at the start of rendering.
+        /// </summary>
+        private void __PageInspector_BeginRenderTracing(object[] parameters)
+        {
+            if (__PageInspector_BeginRenderTracingMethod != null)
+            {
+                __PageInspector_BeginRenderTracingMethod.Invoke(null, parameters);
+            }
+        }
+
+        /// <summary>
+        /// Same null-guarded pattern, used at the end of rendering; it must pair with the begin
+        /// call.
+        /// </summary>
+        private void __PageInspector_EndRenderTracing(object[] parameters)
+        {
+            if (__PageInspector_EndRenderTracingMethod != null)
+            {
+                __PageInspector_EndRenderTracingMethod.Invoke(null, parameters);
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidSpecialPans() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            
+            #line 9 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // When a WebObjectActivator is registered, controls are created through it so
+            // dependency injection can supply them; otherwise a plain constructor is used. The
+            // activator must return an instance of the requested type, or the cast below throws.
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
             }
             else {
-                @__ctrl = new global::System.Web.UI.WebControls.TextBox();
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
             }
-#line 105 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.txtFName = @__ctrl;
-#line default
-#line hidden
-            // Applies the page theme's skin before the markup properties are set, so the values
-            // below take precedence over the skin.
-            @__ctrl.ApplyStyleSheetSkin(this);
-#line 106 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ID = "txtFName";
+
+            #line default
+            #line hidden
+            // The page field is assigned before ID and the other properties are set. Code on the
+            // page sees the same instance the control tree holds.
+            this.hidSpecialPans = @__ctrl;
+            // type="hidden" is written as a raw attribute so the rendered input stays hidden
+            // whatever the default.
+            @__ctrl.Attributes["type"] = "hidden";
+            // The zero width keeps the field from taking up layout space if a style sheet makes
+            // inputs visible.
+            @__ctrl.Attributes["style"] = "width: 0px";
             
-#line default
-#line hidden
-#line 108 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Limits the first name to 25 characters in the browser only; a request sent around
-            // the form can still post a longer value.
-            @__ctrl.MaxLength = 25;
+            #line 11 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The ID sets the name the field posts back under. Renaming it changes the posted key
+            // and the client id, so page scripts that look up this field would stop finding it.
+            @__ctrl.ID = "hidSpecialPans";
             
-#line default
-#line hidden
-#line 109 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // "txtuc" probably styles the text as upper case; styling changes only how it looks,
-            // so the posted value keeps whatever case was typed.
-            @__ctrl.CssClass = "txtboxSizeNormal txtuc";
+            #line default
+            #line hidden
             
-#line default
-#line hidden
+            #line 12 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                36870,
-                105,
-                false});
+                        @__ctrl,
+                        null,
+                        2650,
+                        77,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 12 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control156() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                </td>    \r\n                                                                                <td  class=\"fs12 tc3\"  id=\"spnLName\"> ");
-#line 211 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                36975,
-                211,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Builds the "Last Name:" caption literal.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::FTWebControl.FTWebLiteral @__BuildControlFTWebLiteral19() {
-            global::FTWebControl.FTWebLiteral @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral))));
-            }
-            else {
-                @__ctrl = new global::FTWebControl.FTWebLiteral();
-            }
-#line 211 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.FTWebLiteral19 = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ID = "FTWebLiteral19";
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control3() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // This literal opens the wrapperPopup div; the matching closing tag comes from later
+            // markup, so the order of literals must be kept.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n    <div id=\"wrapperPopup\">\r\n            \r\n        ");
             
-#line default
-#line hidden
-#line 211 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Fixed caption text for the last-name cell.
-            @__ctrl.Text = "Last Name:";
+            #line 13 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             
-#line default
-#line hidden
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37186,
-                90,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control157() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("</td>\r\n                                                                                <td  class=\"fs12 tc3\" >\r\n                                                                                    ");
-#line 217 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
+                        @__ctrl,
+                        null,
+                        2727,
+                        53,
+                        true});
 
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37276,
-                196,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Builds the last-name text box and assigns it to txtLName.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.TextBox @__BuildControltxtLName() {
-            global::System.Web.UI.WebControls.TextBox @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.TextBox)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.TextBox))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.WebControls.TextBox();
-            }
-#line 225 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.txtLName = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ApplyStyleSheetSkin(this);
-#line 226 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ID = "txtLName";
+            #line default
+            #line hidden
             
-#line default
-#line hidden
-#line 227 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Same 25-character browser limit as the first name.
-            @__ctrl.MaxLength = 25;
+            #line 17 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             
-#line default
-#line hidden
-#line 228 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Same classes as the first name box, so both name fields look alike.
-            @__ctrl.CssClass = "txtboxSizeNormal txtuc";
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control4() {
+            System.Web.UI.LiteralControl @__ctrl;
             
-#line default
-#line hidden
+            #line 18 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // The dialog div starts hidden with display:none; scripts are expected to reveal or
+            // fill it.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        <div id=\"dialog\" title=\"NetNetAdmin\" style=\"display:none;\">        \r\n  " +
+                    "      </div>\r\n        ");
+            
+            #line 21 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37472,
-                105,
-                false});
+                        @__ctrl,
+                        null,
+                        2872,
+                        103,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 22 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control158() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                </td>\r\n                                                                            </tr>\r\n                                                                            ");
-#line 248 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control5() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 28 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // divPopupHdr starts hidden. The PopupHeader control that follows renders inside it,
+            // so the header is hidden until a script shows it.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        <div id=\"divResize\" class=\"boxNB pA2\">\r\n             <div id=\"divPo" +
+                    "pupHdr\" style=\"display:none\">\r\n            ");
+            
+            #line 30 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37577,
-                248,
-                true});
+                        @__ctrl,
+                        null,
+                        3067,
+                        120,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 32 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control160() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                        ");
-#line 300 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37987,
-                90,
-                true});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::FTWebControl.FTWebLiteral @__BuildControldobInfo() {
-            global::FTWebControl.FTWebLiteral @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral))));
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
+            usercontrols_popupheader_ascx @__ctrl;
+            
+            #line 33 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The user control is created through the activator when one is registered, the same
+            // as the plain controls.
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((usercontrols_popupheader_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(usercontrols_popupheader_ascx))));
             }
             else {
-                @__ctrl = new global::FTWebControl.FTWebLiteral();
+                @__ctrl = new usercontrols_popupheader_ascx();
             }
-#line 302 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.dobInfo = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ID = "dobInfo";
+
+            #line default
+            #line hidden
+            // The page field is set before initialization so that member refers to this exact
+            // header instance.
+            this.PopupHeader1 = @__ctrl;
+            // InitializeAsUserControl binds the header to this page before its ID is set and
+            // before it enters the control tree. The user control's own child controls are
+            // prepared here.
+            @__ctrl.InitializeAsUserControl(this.Page);
             
-#line default
-#line hidden
-#line 302 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Fixed caption covering both date types, so it stays correct whichever ddlDOBType
-            // choice is made.
-            @__ctrl.Text = "DOB/Incorporation:";
+            #line 34 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The header's ID scopes the client ids of its child controls; changing it changes
+            // every id rendered inside it.
+            @__ctrl.ID = "PopupHeader1";
             
-#line default
-#line hidden
+            #line default
+            #line hidden
+            
+            #line 35 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                38077,
-                92,
-                false});
+                        @__ctrl,
+                        null,
+                        3187,
+                        52,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 35 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control161() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                    ");
-#line 311 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control6() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 39 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // This literal opens a table row and cell that stay open. The hidden fields and script
+            // manager that follow render inside that cell.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n        </div>\r\n            <table cellpadding=\"1\" cellspacing=\"1\" wid" +
+                    "th=\"100%\" border=\"0\"  class=\"w100\">\r\n                <tr class=\"bc6" +
+                    "\">\r\n                    <td class=\"fs12 tc3\">\r\n                        " +
+                    "");
+            
+            #line 46 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                38169,
-                86,
-                true});
+                        @__ctrl,
+                        null,
+                        3239,
+                        210,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 46 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        /// <summary>
-        /// Caption cell for the date. It has an id, so code can reach it, for example to change or
-        /// hide the "DOB/Incorporation:" text.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlspnDDOB() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-#line 298 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.spnDDOB = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
-            @__ctrl.ID = "spnDDOB";
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidAutoGenerateClientId() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             
-#line 300 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control160 = this.@__BuildControl__control160();
-#line default
-#line hidden
+            #line 48 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
 
-            @__ctrl.Controls.Add(@__control160);
-            @__ctrl.Controls.Add(this.@__BuildControldobInfo());
+            #line default
+            #line hidden
+            // Same pattern as the other hidden fields: field first, then attributes, then ID.
+            this.hidAutoGenerateClientId = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
             
-#line 311 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control161 = this.@__BuildControl__control161();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control161);
+            #line 50 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Scripts find this field by the id derived from this ID, so the name must stay in
+            // step with them.
+            @__ctrl.ID = "hidAutoGenerateClientId";
+            
+            #line default
+            #line hidden
+            
+            #line 51 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37951,
-                309,
-                false});
+                        @__ctrl,
+                        null,
+                        3449,
+                        86,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 51 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control163() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                        ");
-#line 326 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control7() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 53 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            
+            #line 55 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                38369,
-                90,
-                true});
+                        @__ctrl,
+                        null,
+                        3535,
+                        26,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 55 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        /// <summary>
-        /// Builds the "Date of Birth" choice with value "0".
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem @__BuildControl__control165() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidDDate() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             
-#line 329 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.Text = "Date of Birth";
+            #line 57 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+
+            #line default
+            #line hidden
+            // hidDDate is distinct from hidDate further down; each has its own ID and posted
+            // value.
+            this.hidDDate = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
             
-#line default
-#line hidden
+            #line 59 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The ID is the posted form key for this field.
+            @__ctrl.ID = "hidDDate";
             
-#line 329 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Code reading ddlDOBType.SelectedValue expects "0" for a birth date and "1" for an
-            // incorporation date; changing these strings changes what the server receives.
+            #line default
+            #line hidden
+            
+            #line 60 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3561,
+                        71,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 60 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control8() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 62 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            
+            #line 68 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3632,
+                        26,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 68 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.ScriptManager @__BuildControlsmUserCreation() {
+            System.Web.UI.ScriptManager @__ctrl;
+            
+            #line 70 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The script manager is also created through the activator when one is registered.
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.ScriptManager)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.ScriptManager))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.ScriptManager();
+            }
+
+            #line default
+            #line hidden
+            // The field is assigned before ID so page code can reach the script manager.
+            this.smUserCreation = @__ctrl;
+            
+            #line 72 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // A page may hold only one ScriptManager. Adding another, for example in a master page
+            // or user control, throws at runtime.
+            @__ctrl.ID = "smUserCreation";
+            
+            #line default
+            #line hidden
+            
+            #line 73 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Partial rendering lets UpdatePanels post back asynchronously. With it off, every
+            // such postback becomes a full page refresh.
+            @__ctrl.EnablePartialRendering = true;
+            
+            #line default
+            #line hidden
+            
+            #line 74 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3658,
+                        131,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 75 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control9() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 77 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                        ");
+            
+            #line 81 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3789,
+                        26,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 81 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control11() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // This literal whitespace is bound to the page through TemplateControl.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                ");
+            
+            #line 88 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Setting TemplateControl ties the literal to this page, so resolution done through it
+            // uses the page's context.
+            @__ctrl.TemplateControl = this;
+            
+            #line default
+            #line hidden
+            
+            #line 88 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3914,
+                        34,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 88 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control12() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // This literal opens the menu table. Each of the four tab cells takes 25% width, so
+            // the four tabs together fill the row (4 x 25% = 100%).
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                <table class=\"w100\"  cellpadding=\"0\" c" +
+                    "ellspacing=\"0\">\r\n                                    <tr class=\"bc6\" " +
+                    "valign=\"top\">\r\n                                        <td  class" +
+                    "=\"fs12 tc3\"  valign=\"top\" height=\"5%\" id=\"clmenu\">\r\n            " +
+                    "                                <table class=\"w100\"  cellpadding" +
+                    "=\"0\" cellspacing=\"0\" >\r\n                                           " +
+                    "     <tr class=\"bc7\">\r\n                                          " +
+                    "          <td  class=\"fs12 tc3\"  style=\"width: 25%;\">\r\n        " +
+                    "                                                    <div id=\"divMe" +
+                    "nu0\">\r\n                                                            ");
+            
+            #line 90 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        3994,
+                        658,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 99 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton @__BuildControlimgMenu0() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            
+            #line 102 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.WebControls.ImageButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.ImageButton))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            }
+
+            #line default
+            #line hidden
+            this.imgMenu0 = @__ctrl;
+            // The theme skin is applied first, so the ID, ImageUrl and Click handler set
+            // afterwards take precedence over skin values.
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            
+            #line 104 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The ID of each tab button must stay unique among the four; duplicate IDs in one
+            // naming container throw.
+            @__ctrl.ID = "imgMenu0";
+            
+            #line default
+            #line hidden
+            
+            #line 105 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The first tab's image name differs from the others; the other tabs use t2, t3 and
+            // t4.
+            @__ctrl.ImageUrl = IMAGESFolder + "t1H.gif";
+            
+            #line default
+            #line hidden
+            
+            #line 106 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The Click handler runs on postback only if the control has the same ID when the
+            // control tree is rebuilt, so the ID above must stay stable.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgBasicInformation_Click);
+            
+            #line default
+            #line hidden
+            
+            #line 107 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        4652,
+                        121,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 107 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control13() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 109 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 112 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        4773,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 112 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidCategory() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            
+            #line 114 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+
+            #line default
+            #line hidden
+            // hidCategory is a child of divMenu0 in the markup order. Its value posts back with
+            // the form like any input.
+            this.hidCategory = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
+            
+            #line 116 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The ID is the form key under which this value posts back.
+            @__ctrl.ID = "hidCategory";
+            
+            #line default
+            #line hidden
+            
+            #line 117 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        4835,
+                        74,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 117 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control14() {
+            System.Web.UI.LiteralControl @__ctrl;
+            // This literal closes divMenu0 and its cell and opens the cell for divMenu1. The tab
+            // cells must stay in this order for the layout to match the four tabs.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        </div>\r\n              " +
+                    "                                      </td>\r\n                         " +
+                    "                           <td  class=\"fs12 tc3\"  style=\"width: 25%" +
+                    ";\">\r\n                                                        <div id" +
+                    "=\"divMenu1\">\r\n                                                       " +
+                    "     ");
+            
+            #line 120 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        4909,
+                        359,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 123 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton @__BuildControlimgMenu1() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            
+            #line 126 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.WebControls.ImageButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.ImageButton))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            }
+
+            #line default
+            #line hidden
+            this.imgMenu1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            
+            #line 128 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ID = "imgMenu1";
+            
+            #line default
+            #line hidden
+            
+            #line 129 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ImageUrl = IMAGESFolder + "t2.gif";
+            
+            #line default
+            #line hidden
+            
+            #line 130 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Clicking the second tab posts back and runs the personal details handler.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgPersonalDetails_Click);
+            
+            #line default
+            #line hidden
+            
+            #line 131 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5268,
+                        119,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 131 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control15() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 133 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 136 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5387,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 136 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidAccessType() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            
+            #line 138 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+
+            #line default
+            #line hidden
+            // hidAccessType sits inside divMenu1 next to the personal details tab.
+            this.hidAccessType = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
+            
+            #line 140 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ID = "hidAccessType";
+            
+            #line default
+            #line hidden
+            
+            #line 141 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5449,
+                        77,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 141 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control16() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 143 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // This literal opens the third tab cell. The server div divMenu2 built below is
+            // inserted into it as its own control.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        </div>\r\n              " +
+                    "                                      </td>\r\n                         " +
+                    "                           <td  class=\"fs12 tc3\"  style=\"width: 25%" +
+                    ";\"> \r\n                                                        ");
+            
+            #line 146 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5526,
+                        279,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 160 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control17() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 163 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 165 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5839,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 165 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton @__BuildControlimgMenu2() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            
+            #line 167 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.WebControls.ImageButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.ImageButton))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            }
+
+            #line default
+            #line hidden
+            this.imgMenu2 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            
+            #line 169 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ID = "imgMenu2";
+            
+            #line default
+            #line hidden
+            
+            #line 170 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ImageUrl = IMAGESFolder + "t3.gif";
+            
+            #line default
+            #line hidden
+            
+            #line 171 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Clicking the third tab posts back and runs the bank details handler.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgBankDetails_Click);
+            
+            #line default
+            #line hidden
+            
+            #line 172 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5901,
+                        115,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 172 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control18() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 174 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 177 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6016,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 177 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidSelectedProducts() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            
+            #line 179 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+
+            #line default
+            #line hidden
+            this.hidSelectedProducts = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
+            
+            #line 181 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ID = "hidSelectedProducts";
+            
+            #line default
+            #line hidden
+            
+            #line 182 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6078,
+                        82,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 182 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control19() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 184 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
+            
+            #line 187 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6160,
+                        58,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 189 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldivMenu2() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            // The div is made a server control so code can reach it as divMenu2, for example to
+            // show or hide the bank tab. Unlike the inputs, it is always built with a plain
+            // constructor and never through the activator.
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
+            
+            #line 144 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The field is set before children are added, so page code holding divMenu2 sees the
+            // same node that later gets the image button and hidden field.
+            this.divMenu2 = @__ctrl;
+            
+            #line default
+            #line hidden
+            @__ctrl.ID = "divMenu2";
+
+
+
+            
+            #line 163 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Children are added through IParserAccessor in markup order. The order of the
+            // AddParsedSubObject calls is the render order, so reordering them moves elements in
+            // the output.
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl1;
+
+            
+            #line 165 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The whitespace literal goes before the button to keep the markup's spacing.
+            @__ctrl1 = this.__BuildControl__control17();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 165 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.ImageButton @__ctrl2;
+
+            
+            #line 166 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Building the button also assigns the imgMenu2 field, so the field is set by the time
+            // it is added here.
+            @__ctrl2 = this.__BuildControlimgMenu2();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 166 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl3;
+
+            
+            #line 174 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl3 = this.__BuildControl__control18();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 174 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl4;
+
+            
+            #line 178 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // hidSelectedProducts lives inside divMenu2. If the div is hidden on the server
+            // (Visible=false), this field is not rendered and posts nothing.
+            @__ctrl4 = this.__BuildControlhidSelectedProducts();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 178 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl5;
+
+            
+            #line 183 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The trailing literal closes out the div's inner whitespace before the div's own
+            // closing tag.
+            @__ctrl5 = this.__BuildControl__control19();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 183 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            
+            #line default
+            #line hidden
+            
+            #line 185 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Tracing for the div is recorded after all its children have been added.
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        5805,
+                        419,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 189 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control20() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 192 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // This literal closes the third cell and opens the fourth, which will hold divMenu3.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n                    " +
+                    "                                <td  class=\"fs12 tc3\"  style=\"width" +
+                    ": 25%;\">\r\n                                                        ");
+            
+            #line 194 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6224,
+                        214,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 201 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control21() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 204 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 207 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6472,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 207 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ImageButton @__BuildControlimgMenu3() {
+            System.Web.UI.WebControls.ImageButton @__ctrl;
+            
+            #line 209 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.WebControls.ImageButton)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.WebControls.ImageButton))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.WebControls.ImageButton();
+            }
+
+            #line default
+            #line hidden
+            this.imgMenu3 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            
+            #line 211 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ID = "imgMenu3";
+            
+            #line default
+            #line hidden
+            
+            #line 212 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ImageUrl = IMAGESFolder + "t4.gif";
+            
+            #line default
+            #line hidden
+            
+            #line 213 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Clicking the fourth tab posts back and runs the product details handler.
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.imgProductDetails_Click);
+            
+            #line default
+            #line hidden
+            
+            #line 214 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6534,
+                        118,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 214 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control22() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 216 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 219 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6652,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 219 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidDate() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            
+            #line 221 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+
+            #line default
+            #line hidden
+            // hidDate lives inside divMenu3; like the other children, it is not rendered when the
+            // div is hidden on the server.
+            this.hidDate = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
+            
+            #line 223 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl.ID = "hidDate";
+            
+            #line default
+            #line hidden
+            
+            #line 224 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6714,
+                        70,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 224 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control23() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 226 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                            ");
+            
+            #line 230 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            __PageInspector_SetTraceData(new object[] {
+                        @__ctrl,
+                        null,
+                        6784,
+                        62,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 230 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidTokenState() {
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
+            
+            #line 232 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            if ((System.Web.HttpRuntime.WebObjectActivator != null)) {
+                @__ctrl = ((System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(System.Web.UI.HtmlControls.HtmlInputHidden))));
+            }
+            else {
+                @__ctrl = new System.Web.UI.HtmlControls.HtmlInputHidden();
+            }
+
+            #line default
+            #line hidden
+            // hidTokenState is assigned to its field before the default value and ID are set.
+            this.hidTokenState = @__ctrl;
+            @__ctrl.Attributes["type"] = "hidden";
+            @__ctrl.Attributes["style"] = "width: 0px";
+            
+            #line 234 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The initial value "0" is what the page renders on first load. On postback the posted
+            // value replaces it during postback data loading, so it is not a reset on every
+            // request.
             @__ctrl.Value = "0";
             
-#line default
-#line hidden
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Builds the "Incorporation Date" choice with value "1".
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem @__BuildControl__control166() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+            #line default
+            #line hidden
             
-#line 330 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.Text = "Incorporation Date";
+            #line 235 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The ID is set after Value; the order does not matter for the value, which is stored
+            // on the control itself.
+            @__ctrl.ID = "hidTokenState";
             
-#line default
-#line hidden
+            #line default
+            #line hidden
             
-#line 330 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.Value = "1";
-            
-#line default
-#line hidden
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Adds the two date-type choices in display order: birth first, incorporation second.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control164(global::System.Web.UI.WebControls.ListItemCollection @__ctrl) {
-            
-#line 327 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            global::System.Web.UI.WebControls.ListItem @__control165 = this.@__BuildControl__control165();
-#line default
-#line hidden
-
-            @__ctrl.Add(@__control165);
-            
-#line 328 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            global::System.Web.UI.WebControls.ListItem @__control166 = this.@__BuildControl__control166();
-#line default
-#line hidden
-
-            @__ctrl.Add(@__control166);
-        }
-        
-        /// <summary>
-        /// Builds ddlDOBType, the selector that says whether txtDOB holds a birth or an
-        /// incorporation date.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.DropDownList @__BuildControlddlDOBType() {
-            global::System.Web.UI.WebControls.DropDownList @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.WebControls.DropDownList();
-            }
-#line 316 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.ddlDOBType = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ApplyStyleSheetSkin(this);
-#line 317 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // AppendDataBoundItems keeps the two fixed items below when the list is later
-            // data-bound; otherwise binding would replace them.
-            @__ctrl.AppendDataBoundItems = true;
-            
-#line default
-#line hidden
-#line 318 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ID = "ddlDOBType";
-            
-#line default
-#line hidden
-#line 319 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.CssClass = "dropdownSize";
-            
-#line default
-#line hidden
-#line 327 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Fills the fixed items after the other properties are set, so index 0 ("Date of
-            // Birth", value "0") is the default choice when nothing else is selected.
-            this.@__BuildControl__control164(@__ctrl.Items);
-            
-#line default
-#line hidden
+            #line 236 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                38459,
-                523,
-                false});
+                        @__ctrl,
+                        null,
+                        6846,
+                        86,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 236 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control167() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                    ");
-#line 333 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control24() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 238 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                        ");
+            
+            #line 240 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                38982,
-                86,
-                true});
+                        @__ctrl,
+                        null,
+                        6932,
+                        58,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 242 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        /// <summary>
-        /// Cell that holds ddlDOBType between two whitespace literals.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control162() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControldivMenu3() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            // divMenu3 is built like divMenu2, as a server div whose children are added in markup
+            // order.
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("div");
             
-#line 312 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control163 = this.@__BuildControl__control163();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control163);
-            @__ctrl.Controls.Add(this.@__BuildControlddlDOBType());
+            #line 198 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            this.divMenu3 = @__ctrl;
             
-#line 333 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control167 = this.@__BuildControl__control167();
-#line default
-#line hidden
+            #line default
+            #line hidden
+            @__ctrl.ID = "divMenu3";
 
-            @__ctrl.Controls.Add(@__control167);
+
+
+            
+            #line 216 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // A separate parser accessor variable is used for this div so its children are never
+            // added to divMenu2.
+            global::System.Web.UI.IParserAccessor @__parser1 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl6;
+
+            
+            #line 218 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl6 = this.__BuildControl__control21();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 218 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl6);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.WebControls.ImageButton @__ctrl7;
+
+            
+            #line 219 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Building the button also assigns the imgMenu3 field before the button is added.
+            @__ctrl7 = this.__BuildControlimgMenu3();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 219 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl7);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl8;
+
+            
+            #line 227 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl8 = this.__BuildControl__control22();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 227 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl8);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl9;
+
+            
+            #line 231 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl9 = this.__BuildControlhidDate();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 231 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl9);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl10;
+
+            
+            #line 237 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl10 = this.__BuildControl__control23();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 237 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl10);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl11;
+
+            
+            #line 237 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The token state field is added after hidDate, matching their order in the markup.
+            @__ctrl11 = this.__BuildControlhidTokenState();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 237 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl11);
+
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl @__ctrl12;
+
+            
+            #line 241 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__ctrl12 = this.__BuildControl__control24();
+
+            
+            #line default
+            #line hidden
+
+            
+            #line 241 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            @__parser1.AddParsedSubObject(@__ctrl12);
+
+            
+            #line default
+            #line hidden
+            
+            #line 204 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Tracing for divMenu3 is recorded only once all six children are in place.
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                38346,
-                727,
-                false});
+                        @__ctrl,
+                        null,
+                        6438,
+                        558,
+                        false});
+
+            #line default
+            #line hidden
+            
+            #line 242 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control168() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                     ");
-#line 345 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control25() {
+            System.Web.UI.LiteralControl @__ctrl;
+            
+            #line 245 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            // This literal closes the four-cell tab table and opens the row that holds the details
+            // area.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                    </td>\r\n               " +
+                    "                             </tr>\r\n                                  " +
+                    "          </table>\r\n                                        </td>\r\n " +
+                    "                                   </tr>\r\n                            " +
+                    "        <tr class=\"bc6\" valign=\"top\">\r\n                            " +
+                    "            ");
+            
+            #line 253 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                39190,
-                87,
-                true});
+                        @__ctrl,
+                        null,
+                        6996,
+                        367,
+                        true});
+
+            #line default
+            #line hidden
+            
+            #line 256 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            
+            #line default
+            #line hidden
+
             return @__ctrl;
         }
         
-        /// <summary>
-        /// lblDOB gets no Text here, so it shows nothing until code sets it.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::FTWebControl.FTWebLabel @__BuildControllblDOB() {
-            global::FTWebControl.FTWebLabel @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::FTWebControl.FTWebLabel)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLabel))));
-            }
-            else {
-                @__ctrl = new global::FTWebControl.FTWebLabel();
-            }
-#line 347 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.lblDOB = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ApplyStyleSheetSkin(this);
-#line 348 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.CssClass = "lblFld";
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control26() {
+            System.Web.UI.LiteralControl @__ctrl;
             
-#line default
-#line hidden
-#line 349 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.ID = "lblDOB";
+            #line 258 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // The details area has a fixed height of 360px with overflow:auto, so content taller
+            // than 360px scrolls inside the div and the page does not grow. The table sets class
+            // twice; browsers keep only the first, so "w100" applies and "tablebg txtLf" is
+            // ignored.
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n                                            <div id=\"divDetails\" style=\"width" +
+                    ": 100%;height:360px;overflow:auto;\"> \r\n                                 " +
+                    "               <table class=\"w100\"  cellpadding=\"0\" cellspacing=\"0\"" +
+                    " width=\"98%\" class=\"tablebg txtLf\">\r\n                               " +
+                    "                     <tr class=\"bc6\">\r\n                              " +
+                    "                              <td  class=\"fs12 tc3\" >\r\n              " +
+                    "                                                  ");
             
-#line default
-#line hidden
+            #line 263 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
+            // Tracing for the details literal follows the same pattern as the other literals.
             __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                39277,
-                78,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control169() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                ");
-#line 351 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
+                        @__ctrl,
+                        null,
+                        7413,
+                        466,
+                        true});
 
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                39355,
-                82,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// spnDOB cell holding lblDOB, which code fills; it starts with no text.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlspnDOB() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-#line 343 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.spnDOB = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
-            @__ctrl.ID = "spnDOB";
+            #line default
+            #line hidden
             
-#line 345 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control168 = this.@__BuildControl__control168();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control168);
-            @__ctrl.Controls.Add(this.@__BuildControllblDOB());
+            #line 274 "C:\WebGUI\NetNetAdmin\Tablet\MyInfoTablet.aspx"
             
-#line 351 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control169 = this.@__BuildControl__control169();
-#line default
-#line hidden
+            #line default
+            #line hidden
 
-            @__ctrl.Controls.Add(@__control169);
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                39155,
-                287,
-                false});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Plain HTML input instead of a server TextBox, so it takes no skin and no MaxLength; its
-        /// attributes are passed through to the markup unchanged.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlInputText @__BuildControltxtDOB() {
-            global::System.Web.UI.HtmlControls.HtmlInputText @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputText)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputText))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputText();
-            }
-#line 363 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.txtDOB = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ID = "txtDOB";
-            
-#line default
-#line hidden
-            // The date box is read-only in the browser, so a value can only be entered through the
-            // calendar script; a read-only input still posts its value, so the server still
-            // receives the date.
-            @__ctrl.Attributes.Add("readonly", "readonly");
-            
-#line default
-#line hidden
-            // xaxisval and yaxisval are custom attributes read by client script, presumably for
-            // placing the calendar popup; they carry no meaning on the server side.
-            @__ctrl.Attributes.Add("xaxisval", "289");
-            @__ctrl.Attributes.Add("yaxisval", "119");
-            // The calendar script is told to write dates as day-month-year, so "05-03-1990" means
-            // 5 March 1990; server code parsing this text must use the same pattern, or day and
-            // month get swapped.
-            @__ctrl.Attributes.Add("dateformat", "dd-MM-yyyy");
-            @__ctrl.Attributes.Add("class", "txtboxSizeNormal");
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                39633,
-                135,
-                false});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Date input cell built from txtDOB plus markup written by the render delegate.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control170() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
-            @__ctrl.Controls.Add(this.@__BuildControltxtDOB());
-            // The cell's children are drawn by the render delegate, not by the usual child loop,
-            // so markup built here by hand (the calendar image button) appears only through
-            // __Render__control170; removing the delegate would render txtDOB alone.
-            @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control170));
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                39524,
-                23,
-                false});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Custom renderer for the date cell: it writes the whitespace, the txtDOB input, then an
-        /// image-type input that opens the calendar. Each Begin/End tracing pair wraps one written
-        /// fragment with its offset and length in the page source.
-        /// </summary>
-        private void @__Render__control170(global::System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
-            __PageInspector_EndRenderTracing(new object[] {
-                @__w});
-            __PageInspector_BeginRenderTracing(new object[] {
-                @__w,
-                "/OdinWebCommon/Tablet/MyInfoTablet.aspx",
-                39547,
-                86,
-                true});
-            @__w.Write("\r\n                                                                                    ");
-            __PageInspector_EndRenderTracing(new object[] {
-                @__w});
-#line 367 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // Renders child index 0, which is the txtDOB input added in
-            // __BuildControl__control170; adding another child ahead of it in that method would
-            // render the wrong control here.
-            parameterContainer.Controls[0].RenderControl(@__w);
-            
-#line default
-#line hidden
-            __PageInspector_BeginRenderTracing(new object[] {
-                @__w,
-                "/OdinWebCommon/Tablet/MyInfoTablet.aspx",
-                39768,
-                123,
-                true});
-            @__w.Write("\r\n                                                                                    <input type=\"image\" id=\"imgDOB\" src=\"");
-            __PageInspector_EndRenderTracing(new object[] {
-                @__w});
-            __PageInspector_BeginRenderTracing(new object[] {
-                @__w,
-                "/OdinWebCommon/Tablet/MyInfoTablet.aspx",
-                39891,
-                18,
-                false});
-#line 368 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // The image path is the IMAGESFolder prefix written straight before "calendar.gif", so
-            // the prefix must end with a path separator or the src becomes a broken name.
-            @__w.Write(LORVETRO.BasePage.IMAGESFolder);
-            
-#line default
-#line hidden
-            __PageInspector_EndRenderTracing(new object[] {
-                @__w});
-            __PageInspector_BeginRenderTracing(new object[] {
-                @__w,
-                "/OdinWebCommon/Tablet/MyInfoTablet.aspx",
-                39909,
-                161,
-                true});
-            // The onclick hands the literal id 'txtDOB' to the script, so it relies on the input's
-            // client id staying "txtDOB"; a naming container that rewrites the id would break the
-            // lookup, and renaming the control means changing this string as well.
-            @__w.Write("calendar.gif\" onclick=\"JavaScript:return funcDisDOBCalendar(this, \'txtDOB\')\" />\r\n                                                                                ");
-            __PageInspector_EndRenderTracing(new object[] {
-                @__w});
-            // The last tracing block is opened without a matching end inside this method, so the
-            // trailing fragment's trace is left for whatever renders after this cell.
-            __PageInspector_BeginRenderTracing(new object[] {
-                @__w,
-                "/OdinWebCommon/Tablet/MyInfoTablet.aspx",
-                40070,
-                5,
-                false});
-        }
-        
-        /// <summary>
-        /// Adds the date row's four cells in order: caption, type dropdown, date label and date
-        /// input with calendar. Their order in the row is the order of these adds.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void @__BuildControl__control159(global::System.Web.UI.HtmlControls.HtmlTableCellCollection @__ctrl) {
-            
-#line 296 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__control001 = this.@__BuildControlspnDDOB();
-#line default
-#line hidden
-
-            @__ctrl.Add(@__control001);
-            
-#line 330 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__control002 = this.@__BuildControl__control162();
-#line default
-#line hidden
-
-            @__ctrl.Add(@__control002);
-            
-#line 343 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__control003 = this.@__BuildControlspnDOB();
-#line default
-#line hidden
-
-            @__ctrl.Add(@__control003);
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__control004 = this.@__BuildControl__control170();
-            @__ctrl.Add(@__control004);
-        }
-        
-        /// <summary>
-        /// Builds the trDate row. Because it is a server control, code can hide the whole date row
-        /// (label, type selector, date box and calendar) at once.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableRow @__BuildControltrDate() {
-            global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlTableRow)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlTableRow))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
-            }
-#line 295 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.trDate = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("class", "bc6");
-            @__ctrl.ID = "trDate";
-            
-#line default
-#line hidden
-#line 296 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            this.@__BuildControl__control159(@__ctrl.Cells);
-            
-#line default
-#line hidden
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                37825,
-                2333,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control171() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                            ");
-#line 369 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40158,
-                78,
-                true});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::FTWebControl.FTWebLiteral @__BuildControlFTWebLiteral21() {
-            global::FTWebControl.FTWebLiteral @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral))));
-            }
-            else {
-                @__ctrl = new global::FTWebControl.FTWebLiteral();
-            }
-#line 372 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.FTWebLiteral21 = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ID = "FTWebLiteral21";
-            
-#line default
-#line hidden
-#line 372 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            @__ctrl.Text = "Gender:";
-            
-#line default
-#line hidden
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40406,
-                87,
-                false});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Gender caption cell. It has an id, so code can reach it separately from the radio cell.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlspnGender() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-#line 371 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.spnGender = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
-            @__ctrl.ID = "spnGender";
-            @__ctrl.Controls.Add(this.@__BuildControlFTWebLiteral21());
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40368,
-                130,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control174() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                    ");
-#line 378 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40603,
-                86,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Builds the Male gender radio; the label text comes from the literal that follows it.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlInputRadioButton @__BuildControlrdoMale() {
-            global::System.Web.UI.HtmlControls.HtmlInputRadioButton @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputRadioButton)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputRadioButton))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputRadioButton();
-            }
-#line 380 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.rdoMale = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("type", "radio");
-            @__ctrl.ID = "rdoMale";
-            // All three gender radios share the group name "rdoGender", which makes them exclusive
-            // in the browser, and the posted field carries "Male", "Female" or "NA".
-            @__ctrl.Name = "rdoGender";
-            // Male is the only radio marked checked, so a fresh form always has a gender selected
-            // and the group never posts empty unless script clears it.
-            @__ctrl.Checked = true;
-            @__ctrl.Value = "Male";
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40689,
-                95,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control175() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("Male\r\n                                                                                    ");
-#line 381 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40784,
-                90,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Builds the Female radio in the same "rdoGender" group, unchecked by default.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlInputRadioButton @__BuildControlrdoFemale() {
-            global::System.Web.UI.HtmlControls.HtmlInputRadioButton @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputRadioButton)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputRadioButton))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputRadioButton();
-            }
-#line 383 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.rdoFemale = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("type", "radio");
-            @__ctrl.ID = "rdoFemale";
-            @__ctrl.Name = "rdoGender";
-            @__ctrl.Value = "Female";
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40874,
-                84,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control176() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("Female\r\n                                                                                    ");
-#line 384 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40958,
-                92,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Builds the "NA" radio in the same group, unchecked by default.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlInputRadioButton @__BuildControlrdoNA() {
-            global::System.Web.UI.HtmlControls.HtmlInputRadioButton @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputRadioButton)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputRadioButton))));
-            }
-            else {
-                @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputRadioButton();
-            }
-#line 386 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.rdoNA = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("type", "radio");
-            @__ctrl.ID = "rdoNA";
-            @__ctrl.Name = "rdoGender";
-            @__ctrl.Value = "NA";
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                41050,
-                80,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control177() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("NA\r\n                                                                                ");
-#line 388 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                41130,
-                84,
-                true});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Gender value cell: each radio is followed by its own label literal, so the order of adds
-        /// decides which caption sits beside which button.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControl__control173() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
-            
-#line 379 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control174 = this.@__BuildControl__control174();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control174);
-            @__ctrl.Controls.Add(this.@__BuildControlrdoMale());
-            
-#line 381 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control175 = this.@__BuildControl__control175();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control175);
-            @__ctrl.Controls.Add(this.@__BuildControlrdoFemale());
-            
-#line 384 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control176 = this.@__BuildControl__control176();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control176);
-            @__ctrl.Controls.Add(this.@__BuildControlrdoNA());
-            
-#line 388 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control177 = this.@__BuildControl__control177();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control177);
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                40580,
-                639,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control178() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                ");
-#line 399 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                41350,
-                82,
-                true});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::FTWebControl.FTWebLiteral @__BuildControlFTWebLiteral22() {
-            global::FTWebControl.FTWebLiteral @__ctrl;
-            if ((global::System.Web.HttpRuntime.WebObjectActivator != null)) {
-                @__ctrl = ((global::FTWebControl.FTWebLiteral)(global::System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::FTWebControl.FTWebLiteral))));
-            }
-            else {
-                @__ctrl = new global::FTWebControl.FTWebLiteral();
-            }
-#line 401 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.FTWebLiteral22 = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.ID = "FTWebLiteral22";
-            
-#line default
-#line hidden
-#line 401 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            // One caption serves both relationships, so the value stored for this field does not
-            // record whether it is a father's or a husband's name.
-            @__ctrl.Text = "Father/ Husband Name:";
-            
-#line default
-#line hidden
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                41432,
-                101,
-                false});
-            return @__ctrl;
-        }
-        
-        /// <summary>
-        /// Caption cell for the father or husband name, with an id so code can show, hide or
-        /// relabel it.
-        /// </summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControlspnFatherHusbandName() {
-            global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
-            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-#line 398 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-this.spnFatherHusbandName = @__ctrl;
-#line default
-#line hidden
-            @__ctrl.Attributes.Add("class", "fs12 tc3");
-            @__ctrl.ID = "spnFatherHusbandName";
-            
-#line 399 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-            System.Web.UI.LiteralControl @__control178 = this.@__BuildControl__control178();
-#line default
-#line hidden
-
-            @__ctrl.Controls.Add(@__control178);
-            @__ctrl.Controls.Add(this.@__BuildControlFTWebLiteral22());
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                41301,
-                237,
-                false});
-            return @__ctrl;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.LiteralControl @__BuildControl__control180() {
-            global::System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                                                    ");
-#line 404 "T:\InetPub\wwwroot\OdinWebCommon\Tablet\MyInfoTablet.aspx"
-
-#line default
-#line hidden
-
-            __PageInspector_SetTraceData(new object[] {
-                @__ctrl,
-                null,
-                41643,
-                86,
-                true});
             return @__ctrl;
         }
     }
