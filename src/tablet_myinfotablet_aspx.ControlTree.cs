@@ -234,7 +234,7 @@ namespace ASP {
             __w.Write(strCSS);
             __PageInspector_EndRenderTracing(new object[] { __w });
             __PageInspector_BeginRenderTracing(new object[] { __w, "/OdinWebCommon/Tablet/MyInfoTablet.aspx", 800, 66, true });
-            // Every script path is FT.BasePage.JSFolder followed by a fixed file name, so the
+            // Every script path is LORVETRO.BasePage.JSFolder followed by a fixed file name, so the
             // folder value must end with a path separator. jQuery is written first because the
             // later plugins and jQuery UI files extend it.
             __w.Write("\r\n\r\n    <script language=\"javascript\" type=\"text/javascript\" src=\"");
