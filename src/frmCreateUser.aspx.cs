@@ -167,9 +167,9 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                     }
                     else
                     {  //user id and group id of logged in user are same
-                        _strClientId = loggedInUser.UserId.ToString().ToUpper();
-                        _strGroupId = loggedInUser.GroupId.ToString().ToUpper();
-                        strAddEdit = Request.QueryString["mode"].ToString().ToUpper();
+                        _strClientId = loggedInUser.UserId.ToUpper();
+                        _strGroupId = loggedInUser.GroupId.ToUpper();
+                        strAddEdit = Request.QueryString["mode"].ToUpper();
                         divBack.Style.Add("display", "");                            
                     }
                 }
@@ -276,7 +276,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             if (ConfigManager.POA_LINK_TEXT != "")
             {
-                lnkPOA.InnerText = ConfigManager.POA_LINK_TEXT.ToString();
+                lnkPOA.InnerText = ConfigManager.POA_LINK_TEXT;
                 smUserCreation.RegisterPostBackControl(lnkPOA);                
             }
             else
@@ -851,7 +851,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             if (hidAccessType.Value == "NUR")
             {
                 if (AdminConfigManager.CLIENTID_AUTOGENERATION_FLAG == "OFF")
-                    objUser.NewUserRegistrationId = txtClientId.Text.ToString().Trim().ToUpper(); //For NUR(Unassigned users)
+                    objUser.NewUserRegistrationId = txtClientId.Text.Trim().ToUpper(); //For NUR(Unassigned users)
                 else
                     objUser.NewUserRegistrationId = "NUR"; //For NUR(Unassigned users)
                 objUser.GroupId = ""; //Group id not selected for NUR
@@ -867,14 +867,14 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                 else
                     objUser.GroupId = ddlBranchId.SelectedValue;
 
-                objUser.UserId = txtClientId.Text.ToString().Trim().ToUpper();
+                objUser.UserId = txtClientId.Text.Trim().ToUpper();
                 objUser.Category = Convert.ToInt32(hidCategory.Value);
                 objUser.Status = Convert.ToInt16(ddlUserStatus.SelectedValue);
 
                 //For New User Registrations
                 objUser.EnteredBy = LORVETRO.SessionManager.GetLoggedinUser.UserId.ToString();
 
-                objUser.BrokerCode = txtBrokerCode.Text.ToString().Trim();
+                objUser.BrokerCode = txtBrokerCode.Text.Trim();
                 if (ddlRole.SelectedIndex != 0)
                 {
                     objUser.Role = ddlRole.SelectedValue;
@@ -968,7 +968,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             objUser.PwdSendMode = GetPasswordPTNOptions();
 
             //For IPO Processing
-            if (((BaseUser)objUser).Category.ToString().Trim().Equals(CATEGORY.CATEGORY_32.GetValue().ToString()))
+            if (objUser.Category.ToString().Trim().Equals(CATEGORY.CATEGORY_32.GetValue().ToString()))
             {
                 iProcessId = (int)STOREDPROCEDURE.USER_ADDUSER;
 
@@ -1190,7 +1190,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
     {
         try
         {
-            GenericResponse objResp = LORVETRO.UserBL.User.AcceptRejectNewUserRegistration(txtClientId.Text.ToUpper(), 6 /* 6 for Reject */, txtRejectionReason.Text, SessionManager.GetLoggedinUser.UserId);
+            GenericResponse objResp = LORVETRO.UserBL.User.AcceptRejectNewUserRegistration(txtClientId.Text.ToUpper(), (int)STATUS.REJECTED, txtRejectionReason.Text, SessionManager.GetLoggedinUser.UserId);
             ShowCustomizedErrorMessage(objResp.Messages[0].ToString(), objResp.ResponseStatus, GetRedirectionUrl());
         }
         catch (Exception ex)
@@ -1227,8 +1227,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
     {
         try
         {
-            GenericResponse objResponse = new GenericResponse();
-            objResponse = LORVETRO.UserBL.User.CheckNewUserRegsIdAvailability(txtClientId.Text.ToUpper().Trim());
+            GenericResponse objResponse = LORVETRO.UserBL.User.CheckNewUserRegsIdAvailability(txtClientId.Text.ToUpper().Trim());
             ShowCustomizedErrorMessage(Convert.ToString(objResponse.Messages[0]));
         }
         catch (Exception ex)
@@ -1309,7 +1308,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                 hidDefault = (HtmlInputHidden)e.Row.FindControl("hidDefault");
                 rdoDefaultBank = (CheckBox)e.Row.FindControl("rdoDefaultBank");
 
-                rdoDefaultBank.Attributes.Add("onclick", "JavaScript:funcSetDefaultCheck('"+ Convert.ToInt32(e.Row.RowIndex + 2).ToString() + "');");
+                rdoDefaultBank.Attributes.Add("onclick", "JavaScript:funcSetDefaultCheck('"+ (e.Row.RowIndex + 2).ToString() + "');");
 
                 //If Default Record then Check
                 if (hidDefault.Value.Trim().Equals("1"))
@@ -2315,7 +2314,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
                 #region IPO Product Properties PreFill
 
-                if (((BaseUser)objUser).Category.ToString().Trim().Equals(CATEGORY.CATEGORY_32.GetValue().ToString()))
+                if (objUser.Category.ToString().Trim().Equals(CATEGORY.CATEGORY_32.GetValue().ToString()))
                 {
                     #region IPO 2nd Level Auth
                     if (ConfigManager.CONST_SECONDLEVEL_AUTH_STATUS == "ON")
@@ -2342,8 +2341,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                         lstAccountType.Clear();
                         lstProductType.Clear();
                         UserBank objUserBank = null;
-                        List<UserBank> lstBanks = new List<UserBank>();
-                        lstBanks = objUser.BankDetails;
+                        List<UserBank> lstBanks = objUser.BankDetails;
                         for (int i = 0; i < lstBanks.Count; i++)
                         {
                             objUserBank = lstBanks[i];
@@ -2982,8 +2980,8 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             {
                 if (txtTokenId.Text.Length > 0 && ddlVendorList.SelectedIndex != 0)
                 {
-                    SecondLevelAuth.Service t = new SecondLevelAuth.Service(); 
-                    response = t.DeActivateToken(txtTokenId.Text.Trim(), ddlVendorList.SelectedItem.Text);
+                    SecondLevelAuth.Service objAuthService = new SecondLevelAuth.Service(); 
+                    response = objAuthService.DeActivateToken(txtTokenId.Text.Trim(), ddlVendorList.SelectedItem.Text);
                     newTokenState = 2;
                 }
             }
@@ -2994,8 +2992,8 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                     newTokenState = Convert.ToInt16(hidTokenState.Value);
                     if (newTokenState == 2)
                     {
-                        SecondLevelAuth.Service u = new SecondLevelAuth.Service(); 
-                        response = u.UnLockToken(txtTokenId.Text.Trim(), ddlVendorList.SelectedItem.Text);
+                        SecondLevelAuth.Service objAuthService = new SecondLevelAuth.Service(); 
+                        response = objAuthService.UnLockToken(txtTokenId.Text.Trim(), ddlVendorList.SelectedItem.Text);
                     }
                     else if (newTokenState == 3)
                     {
@@ -3007,7 +3005,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             if (response.Length > 0)
             {
-                string[] data = response.Split(Convert.ToChar("|"));
+                string[] data = response.Split('|');
                 if (data.Length > 1)
                 {
                     if (data[0] == ((int)TOKENAUTH.SUCCESS).ToString())
@@ -3103,7 +3101,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                 divMenu2.Style.Add("display", "none");
                 divMenu3.Style.Add("display", "none");
 
-                if (iActiveViewIndex == 0)
+                if (iActiveViewIndex == (int)Menu.BASIC_INFORMATION)
                 {
                     btnPrevious.Visible = false;
                     btnNext.Visible = true;
@@ -3229,7 +3227,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
             #region Implement Individual Disable Schemes for each view
 
-            if (iActiveViewIndex == 0)
+            if (iActiveViewIndex == (int)Menu.BASIC_INFORMATION)
             {
                 imgMenu0.CausesValidation = true;
                 imgMenu1.CausesValidation = true;
@@ -3412,7 +3410,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
 
                 cvBankDetails.Visible = true;
             }
-            else if (mvModifyUser.ActiveViewIndex == 3)
+            else if (mvModifyUser.ActiveViewIndex == (int)Menu.PRODUCT_DETAILS)
             {
                 iConcatProducts = GetProductAllowed();
                 if ((((int)PRODUCT.IPO & iConcatProducts) == (int)PRODUCT.IPO) && (((int)PRODUCT.MUTUALFUND & iConcatProducts) != (int)PRODUCT.MUTUALFUND))//IPO subscribed without MF
@@ -3586,7 +3584,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
     /// <returns></returns>
     private int GetProductAllowed()
     {
-        int iProdcutAllowed = 0;
+        int iProductsAllowed = 0;
         try
         {
 
@@ -3594,16 +3592,16 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
             {
                 if (li.Selected)
                 {
-                    iProdcutAllowed += Convert.ToInt32(li.Value);
+                    iProductsAllowed += Convert.ToInt32(li.Value);
                 }
             }
-            hidSelectedProducts.Value = iProdcutAllowed.ToString();
+            hidSelectedProducts.Value = iProductsAllowed.ToString();
         }
         catch (Exception ex)
         {
             ErrorLog.WriteLog("frmCreateUser.aspx", "GetProductAllowed", GenericConfigManager.EXCEPTION_STACKTRACE_STATUS, ex);
         }
-        return iProdcutAllowed;
+        return iProductsAllowed;
     }
 
     /// <summary>
@@ -3832,8 +3830,8 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                     strErrMsg += "<br/><li>Invalid PAN no";
             }
 
-            int iProdcutAllowed = GetProductAllowed();
-            if (iProdcutAllowed >= 6)
+            int iProductsAllowed = GetProductAllowed();
+            if (iProductsAllowed >= 6)
             {
                 rfvddlIPOClientType.Enabled = true; //IPO
                 rfvOccupation.Enabled = true;
@@ -3852,7 +3850,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                     strErrMsg += "<br/><li>" + rfvTaxStatus.ErrorMessage;
                 }
             }
-            else if ((iProdcutAllowed & (int)PRODUCT.IPO) == (int)PRODUCT.IPO) //If IPO is subscribed
+            else if ((iProductsAllowed & (int)PRODUCT.IPO) == (int)PRODUCT.IPO) //If IPO is subscribed
             {
                 rfvddlIPOClientType.Enabled = true; //IPO
                 rfvOccupation.Enabled = false;
@@ -3863,7 +3861,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                 }
 
             }
-            else if ((iProdcutAllowed & (int)PRODUCT.MUTUALFUND) == (int)PRODUCT.MUTUALFUND) //IF MF is subscribed
+            else if ((iProductsAllowed & (int)PRODUCT.MUTUALFUND) == (int)PRODUCT.MUTUALFUND) //IF MF is subscribed
             {
                 rfvddlIPOClientType.Enabled = false; //IPO
                 rfvOccupation.Enabled = true;
@@ -4029,13 +4027,13 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
         {
             for (int i = 0; i < chklstProductAllowed.Items.Count; i++)
             {
-                if (chklstProductAllowed.Items[i].Value == Convert.ToString(Convert.ToInt32(Convert.ToInt32(PRODUCT.IPO))))//IPO
+                if (chklstProductAllowed.Items[i].Value == Convert.ToString(Convert.ToInt32(PRODUCT.IPO)))//IPO
                 {
                     for (int j = 0; j < chklstProductAllowed.Items.Count; j++)
                     {
                         if (chklstProductAllowed.Items[i].Selected)
                         {
-                            if (chklstProductAllowed.Items[j].Value == "8")
+                            if (chklstProductAllowed.Items[j].Value == ((int)PRODUCT.BOND).ToString())
                             {
                                 chklstProductAllowed.Items[j].Enabled = true;
                                 break;
@@ -4043,7 +4041,7 @@ public partial class Admin_frmCreateUser : LORVETRO.BasePage
                         }
                         else
                         {
-                            if (chklstProductAllowed.Items[j].Value == Convert.ToString(8))
+                            if (chklstProductAllowed.Items[j].Value == ((int)PRODUCT.BOND).ToString())
                             {
                                 chklstProductAllowed.Items[j].Selected = false;
                                 chklstProductAllowed.Items[j].Enabled = false;
