@@ -8,7 +8,7 @@ using Xunit;
 namespace MyInfoTablet.Tests
 {
     /// <summary>
-    /// Jobs 5, 6 and 8-12 of JOBS.md through the started site, each on a seeded user or registration of its own
+    /// Bank and DP details, view, modify, accepting and rejecting a registration and the token lock through the started site, each on a seeded user or registration of its own
     /// </summary>
     public class MyInfoTests
     {

@@ -8,7 +8,7 @@ using MyInfoTablet.Tests;
 using Xunit;
 
 /// <summary>
-/// Jobs 1-4, 7 and 13 of JOBS.md and the page opened in every mode, on the started site
+/// New-user registration (open, availability, tabs, products, submit), the add form with no mode and the page opened in every mode, on the started site
 /// </summary>
 public class RegistrationTests
 {
@@ -67,7 +67,7 @@ public class RegistrationTests
     {
         User objUser = new User
         {
-            Mode = "A", Category = 32, Role = "0", UserId = strUserId, GroupId = "HO", NewUserRegistrationId = strRegistrationId, Status = 1, ProductsAllowed = 6,
+            Mode = "A", Category = (int)CATEGORY.CATEGORY_32, Role = "0", UserId = strUserId, GroupId = "HO", NewUserRegistrationId = strRegistrationId, Status = 1, ProductsAllowed = 6,
             PwdSendMode = 1, FirstName = strFirstName, LastName = "IYER", DateOfBirth = "01-02-1980", Gender = "F", PANNo = "AAAPI1234C", AddressLine1 = "1 BEACH ROAD",
             AddressLine2 = "ADYAR", State = "TN", City = "CHN", PINCode = "600020", EMailId = GenericMethods.Compress("meera@example.com"),
             MobileNo = GenericMethods.Compress("9840012345"), Occupation = "02", TaxStatus = "01", ClientType = "IND", TokenId = "TKNT1", VendorId = 2, TokenState = 1,
@@ -77,7 +77,7 @@ public class RegistrationTests
     }
 
     [Fact]
-    public void Job01_OpenRegistration_BasicInformationProductsAndMasterLists()
+    public void OpenRegistration_BasicInformationProductsAndMasterLists()
     {
         PageClient page = Open(Page + "?mode=NUR");
         Assert.Equal(0, Tab(page));
@@ -94,7 +94,7 @@ public class RegistrationTests
     }
 
     [Fact]
-    public void Job02_CheckAvailability_FreeOrTakenByUserOrRegistration()
+    public void CheckAvailability_FreeOrTakenByUserOrRegistration()
     {
         SaveInvestor("T1AVUSER", "", "RAVI");
         SaveInvestor("", "T1AVREG", "RAVI");
@@ -107,7 +107,7 @@ public class RegistrationTests
     }
 
     [Fact]
-    public void Job03_MoveBetweenTabs_EachTabValidatedOnServer()
+    public void MoveBetweenTabs_EachTabValidatedOnServer()
     {
         PageClient page = Open(Page + "?mode=NUR");
         Tick(page, "MutualFund");
@@ -141,7 +141,7 @@ public class RegistrationTests
     }
 
     [Fact]
-    public void Job04_ChooseProducts_IPOTogglesBond_ProductsShowTheirFields()
+    public void ChooseProducts_IPOTogglesBond_ProductsShowTheirFields()
     {
         PageClient page = Open(Page + "?mode=NUR");
         System.Func<string> shown = () => string.Join(" ", new[] { "trClientType", "trKYC", "spnOccupation", "spnTaxStatus" }.Select(id => Regex.Match(Tag(page, id), "display:[a-z]*;").Value));
@@ -167,7 +167,7 @@ public class RegistrationTests
     }
 
     [Fact]
-    public void Job07_SubmitRegistration_StoredPendingAndThankYouShown()
+    public void SubmitRegistration_StoredPendingAndThankYouShown()
     {
         PageClient page = Open(Page + "?mode=NUR");
         Tick(page, "IPO");
@@ -188,7 +188,7 @@ public class RegistrationTests
     }
 
     [Fact]
-    public void Job13_NoMode_OpensAddForm()
+    public void NoMode_OpensAddForm()
     {
         PageClient page = Open(Page);
         Assert.Equal(0, Tab(page));

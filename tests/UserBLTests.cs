@@ -27,7 +27,7 @@ public class UserBLTests : IDisposable
     {
         User objUser = new User
         {
-            Mode = strMode, UserId = strUserId, GroupId = strGroupId, Category = 32, Status = 1, Role = "0", ProductsAllowed = 6,
+            Mode = strMode, UserId = strUserId, GroupId = strGroupId, Category = (int)CATEGORY.CATEGORY_32, Status = 1, Role = "0", ProductsAllowed = 6,
             FirstName = "MEERA", LastName = "IYER", DateOfBirth = "01-02-1980", Gender = "F", PANNo = "AAAPI1234C", State = "TN", City = "CHN",
             MobileNo = GenericMethods.Compress("9840012345"), TokenId = "TKN3001", VendorId = 2, TokenState = 1, PayMech = "N", MFHoldingMode = "JO",
             IsKYCCompleted = true,
@@ -57,7 +57,7 @@ public class UserBLTests : IDisposable
         User objLoaded = new User("INV3001", "HO");
         Assert.Equal("MEERA", objLoaded.FirstName);
         Assert.Equal("9840012345", GenericMethods.UnCompress(objLoaded.MobileNo));
-        Assert.Equal(Tuple.Create(32, 6, 2, 1, true), Tuple.Create(objLoaded.Category, objLoaded.ProductsAllowed, objLoaded.VendorId, objLoaded.Status, objLoaded.IsKYCCompleted));
+        Assert.Equal(Tuple.Create((int)CATEGORY.CATEGORY_32, 6, 2, 1, true), Tuple.Create(objLoaded.Category, objLoaded.ProductsAllowed, objLoaded.VendorId, objLoaded.Status, objLoaded.IsKYCCompleted));
         Assert.Equal(new[] { "HDFC|2|111|True", "SBIN|4|222|False" }, objLoaded.BankDetails.ConvertAll(b => b.BankId + "|" + b.ProductType + "|" + b.AccountNo + "|" + b.IsDefault));
         Assert.Equal("RAVI", objLoaded.MFSecondApplicant.ApplicantFirstName);
         Assert.True(objLoaded.MFSecondApplicant.IsApplicantForm60Submitted);
